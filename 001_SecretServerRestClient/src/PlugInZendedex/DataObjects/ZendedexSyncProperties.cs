@@ -1,0 +1,117 @@
+#region
+
+using System;
+using System.Windows.Forms;
+using CloudAdminCommon.Helper;
+using CommonHelper.Helper;
+
+#endregion
+
+namespace PlugInZendedex.DataObjects;
+
+[Serializable]
+public class ZendedexSettings
+{
+    public long MaxMessageSize = 65535; // http://support.microsoft.com/kb/911272
+    public bool SetLocalLogin = true;
+    public bool ExtractDataFromName;
+    public ApiTypes ApiType = ApiTypes.SOAP;
+    public int TakeRecords = 50;
+    public string DefaultCheckOutReason = string.Empty;
+    public bool AutoCheckout = true;
+    public bool NoAutoCheckin = true;
+
+    public enum ApiTypes
+    {
+        REST,
+        SOAP,
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj is not ZendedexSettings)
+        {
+            return false;
+        }
+        var settings = (ZendedexSettings)obj;
+        // Compares every settings field, so any changed option makes the settings unequal.
+        return (ApiType == settings.ApiType) && (MaxMessageSize == settings.MaxMessageSize) && (SetLocalLogin == settings.SetLocalLogin) && (TakeRecords == settings.TakeRecords)
+            && (DefaultCheckOutReason == settings.DefaultCheckOutReason) && (ExtractDataFromName == settings.ExtractDataFromName)
+            && (AutoCheckout == settings.AutoCheckout) && (NoAutoCheckin == settings.NoAutoCheckin);
+    }
+
+    public override int GetHashCode()
+    {
+        return base.GetHashCode();
+    }
+
+    public object Clone()
+    {
+        // Shallow copy, but every field is a value type or string, so the copy is independent.
+        return MemberwiseClone();
+    }
+}
+
+public class ZendedexSyncProperties : ICloneable
+{
+    /// <summary>
+    /// NonSerialized only affects formatter-based serialization, and CredPwd is also left out of
+    /// Equals.
+    /// </summary>
+    [NonSerialized]
+    public string CredPwd = string.Empty;
+    public string Webservice = @"http://<servername>/secretserver/webservices/sswebservice.asmx";
+    public Guid CredentialsId = Guid.Empty;
+    public string RadiusToken = string.Empty;
+    public string Organization = string.Empty;
+
+    /// <summary>
+    ///     0 : all
+    ///     1 : assigned only
+    /// </summary>
+    public int SyncType = 1;
+
+    public bool AskForOTP;
+    public bool FlatSync;
+    public CloudAdminCommon.Helper.SyncOptions.SyncDeleteOptions DeleteOption;
+    public DateTime LastSync = DateTime.MinValue;
+
+    /// <summary>
+    /// Authentifizierungstyp
+    /// </summary>
+    public int AuthType;
+
+    /// <summary>
+    /// Inhaltstyp
+    /// </summary>
+    public int ContentType;
+
+    public SerializableDictionary<int, CheckState> SyncFolderIds = [];
+
+    public override bool Equals(object obj)
+    {
+        if (obj is not ZendedexSyncProperties)
+        {
+            return false;
+        }
+        var p = (ZendedexSyncProperties)obj;
+        // Webservice, RadiusToken and Organization must be non-null, or this throws
+        // NullReferenceException. LastSync is compared too, so a new sync time makes otherwise
+        // equal properties differ.
+        return Webservice.Equals(p.Webservice) && CredentialsId.Equals(p.CredentialsId) && RadiusToken.Equals(p.RadiusToken) && Organization.Equals(p.Organization)
+            && FlatSync.Equals(p.FlatSync) && DeleteOption.Equals(p.DeleteOption) && SyncType.Equals(p.SyncType) && AskForOTP.Equals(p.AskForOTP) && AuthType.Equals(p.AuthType)
+            && SyncFolderIds.Equals(p.SyncFolderIds) && ContentType.Equals(p.ContentType) && LastSync.Equals(p.LastSync);
+    }
+
+    public override int GetHashCode()
+    {
+        return base.GetHashCode();
+    }
+
+    public object Clone()
+    {
+        // Shallow copy, so the clone shares the same SyncFolderIds dictionary and changing one's
+        // folder selection changes the other's.
+        return MemberwiseClone();
+    }
+}

@@ -1,0 +1,16 @@
+namespace SecretServerRestClient
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class ConfigurationSessionRecordingSiteArchiveSummary 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("path", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Path { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("siteId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int? SiteId { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("siteName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string SiteName { get; set; }
+
+    }
+}

@@ -1,0 +1,14 @@
+namespace SecretServerRestClient {
+    using System = global::System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public partial class LdapSyncSettingsPatchArgs 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("data", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public LdapSyncSettingsPatchModel Data { get; set; }
+    
+    
+    }
+    
+}

@@ -1,0 +1,17 @@
+namespace SecretServerRestClient {
+    using System = global::System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public partial class LinkExternalGroupSettings 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("domainIdentifier", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string DomainIdentifier { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("name", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Name { get; set; }
+    
+    
+    }
+    
+}

@@ -1,0 +1,255 @@
+#nullable enable
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+
+#nullable disable
+namespace SecretServerRestClient
+{
+  [GeneratedCode("NSwag", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
+  public class SitesServiceClient
+  {
+    private static Lazy<JsonSerializerSettings> _settings = new Lazy<JsonSerializerSettings>((Func<JsonSerializerSettings>) (() =>
+    {
+      return SitesServiceClient.CreateSerializerSettings();
+    }), true);
+    private string _baseUrl;
+    private HttpClient _httpClient;
+    private JsonSerializerSettings _instanceSettings;
+
+    public SitesServiceClient(string baseUrl, HttpClient httpClient)
+    {
+      this.BaseUrl = baseUrl;
+      this._httpClient = httpClient;
+    }
+
+    private static JsonSerializerSettings CreateSerializerSettings()
+    {
+      return new JsonSerializerSettings();
+    }
+
+    public string BaseUrl
+    {
+      get => this._baseUrl;
+      set
+      {
+        this._baseUrl = value;
+        if (string.IsNullOrEmpty(this._baseUrl) || this._baseUrl.EndsWith("/"))
+          return;
+        this._baseUrl += "/";
+      }
+    }
+
+    protected JsonSerializerSettings JsonSerializerSettings
+    {
+      get => this._instanceSettings ?? SitesServiceClient._settings.Value;
+    }
+
+    public virtual Task<ICollection<SiteModel>> GetAsync(bool? includeInactive)
+    {
+      return this.GetAsync(includeInactive, CancellationToken.None);
+    }
+
+    public virtual async Task<ICollection<SiteModel>> GetAsync(
+      bool? includeInactive,
+      CancellationToken cancellationToken)
+    {
+      SitesServiceClient sitesServiceClient = this;
+      HttpClient client_ = sitesServiceClient._httpClient;
+      bool disposeClient_ = false;
+      try
+      {
+        HttpRequestMessage request_ = new HttpRequestMessage();
+        try
+        {
+          request_.Method = HttpMethod.Get;
+          request_.Headers.Accept.Add(MediaTypeWithQualityHeaderValue.Parse("application/json"));
+          StringBuilder o = new StringBuilder();
+          if (!string.IsNullOrEmpty(sitesServiceClient._baseUrl))
+            o.Append(sitesServiceClient._baseUrl);
+          o.Append("v1/sites");
+          o.Append('?');
+          if (includeInactive.HasValue)
+            o.Append(Uri.EscapeDataString(nameof (includeInactive))).Append('=').Append(Uri.EscapeDataString(sitesServiceClient.ConvertToString((object) includeInactive, System.Globalization.CultureInfo.InvariantCulture))).Append('&');
+          --o.Length;
+          string uri_ = o.ToString();
+          request_.RequestUri = new Uri(uri_, UriKind.RelativeOrAbsolute);
+          HttpResponseMessage response_ = await client_.SendAsync(request_, HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+          bool disposeResponse_ = true;
+          try
+          {
+            Dictionary<string, IEnumerable<string>> headers_ = new Dictionary<string, IEnumerable<string>>();
+            foreach (KeyValuePair<string, IEnumerable<string>> keyValuePair in response_.Headers)
+              headers_[keyValuePair.Key] = keyValuePair.Value;
+            if (response_.Content != null && response_.Content.Headers != null)
+            {
+              foreach (KeyValuePair<string, IEnumerable<string>> keyValuePair in response_.Content.Headers)
+                headers_[keyValuePair.Key] = keyValuePair.Value;
+            }
+            int status_ = (int) response_.StatusCode;
+            string text;
+            if (status_ == 200)
+            {
+              SitesServiceClient.ObjectResponseResult<ICollection<SiteModel>> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<ICollection<SiteModel>>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              if (objectResponseResult.Object == null)
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
+              return objectResponseResult.Object;
+            }
+            if (status_ == 403)
+            {
+              SitesServiceClient.ObjectResponseResult<AuthenticationFailedResponse> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<AuthenticationFailedResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              if ((object) objectResponseResult.Object == null)
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
+              throw new ApiException<AuthenticationFailedResponse>("Authentication failed", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, (Exception) null);
+            }
+            if (status_ == 400)
+            {
+              SitesServiceClient.ObjectResponseResult<BadRequestResponse> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<BadRequestResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              if ((object) objectResponseResult.Object == null)
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
+              throw new ApiException<BadRequestResponse>("Bad request", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, (Exception) null);
+            }
+            if (status_ == 500)
+            {
+              SitesServiceClient.ObjectResponseResult<InternalServerErrorResponse> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<InternalServerErrorResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              if ((object) objectResponseResult.Object == null)
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
+              throw new ApiException<InternalServerErrorResponse>("Internal server error", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, (Exception) null);
+            }
+            string str;
+            if (response_.Content == null)
+            {
+              str = (string) null;
+            }
+            else
+            {
+              str = await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+            }
+            text = str;
+            throw new ApiException("The HTTP status code of the response was not expected (" + (object) status_ + ").", status_, text, headers_, (Exception) null);
+          }
+          finally
+          {
+            if (disposeResponse_)
+              response_.Dispose();
+          }
+        }
+        finally
+        {
+          request_?.Dispose();
+        }
+      }
+      finally
+      {
+        if (disposeClient_)
+          client_.Dispose();
+      }
+    }
+
+    public bool ReadResponseAsString { get; set; }
+
+    protected virtual async Task<SitesServiceClient.ObjectResponseResult<T>> ReadObjectResponseAsync<T>(
+      HttpResponseMessage response,
+      IReadOnlyDictionary<string, IEnumerable<string>> headers,
+      CancellationToken cancellationToken)
+    {
+      if (response == null || response.Content == null)
+        return new SitesServiceClient.ObjectResponseResult<T>(default (T), string.Empty);
+      if (this.ReadResponseAsString)
+      {
+        string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+        try
+        {
+          T responseObject = JsonConvert.DeserializeObject<T>(text, this.JsonSerializerSettings);
+          return new SitesServiceClient.ObjectResponseResult<T>(responseObject, text);
+        }
+        catch (JsonException ex)
+        {
+          throw new ApiException("Could not deserialize the response body string as " + typeof (T).FullName + ".", (int) response.StatusCode, text, headers, (Exception) ex);
+        }
+      }
+      else
+      {
+        try
+        {
+          Stream stream = await response.Content.ReadAsStreamAsync().ConfigureAwait(false);
+          try
+          {
+            using (StreamReader reader = new StreamReader(stream))
+            {
+              using (JsonTextReader jsonReader = new JsonTextReader((TextReader) reader))
+              {
+                T responseObject = JsonSerializer.Create(this.JsonSerializerSettings).Deserialize<T>((JsonReader) jsonReader);
+                return new SitesServiceClient.ObjectResponseResult<T>(responseObject, string.Empty);
+              }
+            }
+          }
+          finally
+          {
+            stream?.Dispose();
+          }
+        }
+        catch (JsonException ex)
+        {
+          throw new ApiException("Could not deserialize the response body stream as " + typeof (T).FullName + ".", (int) response.StatusCode, string.Empty, headers, (Exception) ex);
+        }
+      }
+    }
+
+    private string ConvertToString(object value, System.Globalization.CultureInfo cultureInfo)
+    {
+      if (value == null)
+        return "";
+      if (value is Enum)
+      {
+        string name = Enum.GetName(value.GetType(), value);
+        if (name != null)
+        {
+          System.Reflection.FieldInfo declaredField = System.Reflection.IntrospectionExtensions.GetTypeInfo(value.GetType()).GetDeclaredField(name);
+          if (declaredField != null && System.Reflection.CustomAttributeExtensions.GetCustomAttribute((System.Reflection.MemberInfo) declaredField, typeof (EnumMemberAttribute)) is EnumMemberAttribute customAttribute)
+            return customAttribute.Value ?? name;
+          return Convert.ToString(Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()), (System.IFormatProvider) cultureInfo)) ?? string.Empty;
+        }
+      }
+      else
+      {
+        if (value is bool)
+          return Convert.ToString((bool) value, (System.IFormatProvider) cultureInfo).ToLowerInvariant();
+        if (value is byte[])
+          return Convert.ToBase64String((byte[]) value);
+        if (value is string[])
+          return string.Join(",", (string[]) value);
+        if (value.GetType().IsArray)
+        {
+          Array array = (Array) value;
+          string[] strArray = new string[array.Length];
+          for (int index = 0; index < array.Length; ++index)
+            strArray[index] = this.ConvertToString(array.GetValue(index), cultureInfo);
+          return string.Join(",", strArray);
+        }
+      }
+      return Convert.ToString(value, (System.IFormatProvider) cultureInfo) ?? "";
+    }
+
+    protected struct ObjectResponseResult<T>
+    {
+      public ObjectResponseResult(T responseObject, string responseText)
+      {
+        this.Object = responseObject;
+        this.Text = responseText;
+      }
+
+      public T Object { get; }
+
+      public string Text { get; }
+    }
+  }
+}
