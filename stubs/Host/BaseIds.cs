@@ -20,6 +20,8 @@ namespace CloudAdminAPI
         {
             public static readonly Guid EnvironmentSettings = new Guid("7c2a0002-0000-4000-8000-000000000001");
             public static readonly Guid CredFolder_DelineaSecretServer = new Guid("7c2a0002-0000-4000-8000-000000000002");
+            public static readonly Guid CredFolder_CyberArk = new Guid("7c2a0002-0000-4000-8000-000000000003");
+            public static readonly Guid CredFolder_PasswordSafe = new Guid("7c2a0002-0000-4000-8000-000000000004");
         }
 
         public static class NodeRoleGroupIds
@@ -33,6 +35,9 @@ namespace CloudAdminAPI
             public static readonly Guid EnvironmentSettings_Delinea = new Guid("7c2a0004-0000-4000-8000-000000000002");
             public static readonly Guid Sync_CredFolder_PasswordSafe = new Guid("7c2a0004-0000-4000-8000-000000000003");
             public static readonly Guid EnvironmentSettings_Bitwarden = new Guid("7c2a0004-0000-4000-8000-000000000004");
+            public static readonly Guid Sync_CredFolder_CyberArk = new Guid("7c2a0004-0000-4000-8000-000000000005");
+            public static readonly Guid EnvironmentSettings_CyberArk = new Guid("7c2a0004-0000-4000-8000-000000000006");
+            public static readonly Guid EnvironmentSettings_PasswordSafe = new Guid("7c2a0004-0000-4000-8000-000000000007");
         }
 
         public static class ImageIds
@@ -44,6 +49,8 @@ namespace CloudAdminAPI
             public static readonly Guid Credential_Restricted_Ok = new Guid("7c2a0005-0000-4000-8000-000000000005");
             public static readonly Guid Credential_Restricted_Other = new Guid("7c2a0005-0000-4000-8000-000000000006");
             public static readonly Guid DelineaSecretServer = new Guid("7c2a0005-0000-4000-8000-000000000007");
+            public static readonly Guid CyberArk = new Guid("7c2a0005-0000-4000-8000-000000000008");
+            public static readonly Guid PasswordSafe = new Guid("7c2a0005-0000-4000-8000-000000000009");
         }
     }
 }
