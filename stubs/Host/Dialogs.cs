@@ -49,7 +49,7 @@ namespace CloudAdminCommon.Dialogs
             Text = "Password";
             m_Info.Visible = showInfo;
             m_Password = AddField("textEditPassword", "Password:", true);
-            m_PwLabel = (Label)m_Table.GetControlFromPosition(0, 1);
+            m_PwLabel = (Label)m_Table.Controls[m_Table.Controls.GetChildIndex(m_Password) - 1]; // the field's label, added before it
         }
 
         public string CustomTitle { set => Text = value; }

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CloudAdminAPI.Access;
-using CloudAdminAPI.BaseIds;
+using static CloudAdminAPI.BaseIds;
 using CloudAdminAPI.DataObjects;
 using CloudAdminAPI.Interfaces;
 using CloudAdminCommon.Access;
@@ -20,7 +20,6 @@ using PsrApi.Internals.AuthFlow.Data;
 using prileno.vSIT2;
 using CloudAdminCommon.DataObjects;
 using CommonHelper.Helper;
-using CloudAdminResources;
 
 namespace PlugInPasswordSafe.Helper
 {
