@@ -31,6 +31,7 @@ namespace Servers
             m_Parts = new List<IServerPart>()
             {
                 new SecretServerPart(this),
+                new PasswordSafePart(this),
             };
             m_Listener.Prefixes.Add(BaseUrl + "/");
             m_Listener.Start();
