@@ -1,4 +1,3 @@
-using System =global::System;
 using System.Collections.Generic;
 
 
@@ -7,6 +6,7 @@ using System.Collections.Generic;
 
 namespace SecretServerRestClient
 {
+    using System =global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
 	public class SecretPolicySecurityItemsModel 
 	{

@@ -1,4 +1,3 @@
-using System =global::System;
 
 
 #pragma warning disable 108 // Suppress "Foo hides inherited member Foo. Use the new keyword if hiding was intended." when a controller has a property with the same name as a model type.
@@ -6,6 +5,7 @@ using System =global::System;
 
 namespace SecretServerRestClient
 {
+    using System =global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
 	public class SecretPolicyUpdateArgsV2 
 	{

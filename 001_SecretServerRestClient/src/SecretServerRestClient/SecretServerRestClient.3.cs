@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace SecretServerRestClient
 {
+    using System = global::System;
 	/// <summary>Paging of NetworkTreeSummaryModel</summary>
 	[global::System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
 	public class PagingOfNetworkTreeSummaryModel 

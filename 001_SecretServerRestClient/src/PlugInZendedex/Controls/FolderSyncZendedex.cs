@@ -338,7 +338,7 @@ namespace PlugInZendedex.Controls
             {
                 // The REST dialog loads the folder tree asynchronously before it is shown. The
                 // other API type uses a dialog that loads the folders itself.
-                if (SecretServerConfigDataAccessor.ZendedexSettings.ApiType == ApiType.RestApi)
+                if (SecretServerConfigDataAccessor.ZendedexSettings.ApiType == ZendedexSettings.ApiTypes.REST)
                 {
                     using (Dialogs.BrowseSyncFolders syncFolders = new Dialogs.BrowseSyncFolders())
                     {
@@ -441,7 +441,7 @@ namespace PlugInZendedex.Controls
 
             this.Cursor = Cursors.WaitCursor;
 
-            if (SecretServerConfigDataAccessor.ZendedexSettings.ApiType == ApiType.RestApi)
+            if (SecretServerConfigDataAccessor.ZendedexSettings.ApiType == ZendedexSettings.ApiTypes.REST)
             {
                 using (SecretServerSync zendedex = new SecretServerSync(this, m_Properties))
                 {

@@ -1,6 +1,6 @@
 using CloudAdminAPI;
 using CloudAdminAPI.Access;
-using CloudAdminAPI.BaseIds;
+using static CloudAdminAPI.BaseIds;
 using CloudAdminAPI.DataObjects;
 using CloudAdminAPI.Interfaces;
 using CloudAdminCommon.Access;
