@@ -25,7 +25,18 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
     }
 
-    public class SimpleButton : Button { }
+    /// <summary>
+    /// A push button. It paints itself, face and text, since Mono leaves out the text of buttons
+    /// lower than about 22 pixels, and the designers make them 20 high.
+    /// </summary>
+    public class SimpleButton : Button
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, Text, Font, Focused,
+                !Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Disabled : Capture ? System.Windows.Forms.VisualStyles.PushButtonState.Pressed : System.Windows.Forms.VisualStyles.PushButtonState.Normal);
+        }
+    }
 
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 

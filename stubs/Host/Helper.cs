@@ -235,6 +235,12 @@ namespace CloudAdminCommon.Helper
         {
             m_Edit = edit;
             m_Edit.ButtonClick += (sender, e) => ShowPicker();
+            // A stored selection arrives as the credential's id: the edit shows the credential's name.
+            m_Edit.TextChanged += (sender, e) =>
+            {
+                if (m_Edit.EditValue is Guid id)
+                    m_Edit.Text = DataAccessor.BaseItemGet(id)?.Text ?? string.Empty;
+            };
         }
 
         public void LoadCredentials()

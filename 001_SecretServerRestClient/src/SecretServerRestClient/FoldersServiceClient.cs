@@ -15,11 +15,9 @@ namespace SecretServerRestClient
             return SearchAsync(filter_folderTypeId, filter_searchText, filter_onlyIncludeRootFolders, filter_parentFolderId, filter_permissionRequired, filter_limitToDirectDescendents, skip, sortBy0_direction, sortBy0_name, sortBy0_priority, take, System.Threading.CancellationToken.None);
         }
 
-        public virtual async System.Threading.Tasks.Task<PagingOfFolderSummary> SearchAsync(int? filter_folderTypeId, string filter_searchText, bool? filter_onlyIncludeRootFolders, int? filter_parentFolderId, string filter_permissionRequired, bool? filter_limitToDirectDescendents, int? skip, string sortBy0_direction, string sortBy0_name, int? sortBy0_priority, int? take, System.Threading.CancellationToken cancellationToken)
+        public virtual System.Threading.Tasks.Task<PagingOfFolderSummary> SearchAsync(int? filter_folderTypeId, string filter_searchText, bool? filter_onlyIncludeRootFolders, int? filter_parentFolderId, string filter_permissionRequired, bool? filter_limitToDirectDescendents, int? skip, string sortBy0_direction, string sortBy0_name, int? sortBy0_priority, int? take, System.Threading.CancellationToken cancellationToken)
         {
-            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl);
-            urlBuilder_.Append("v1/folders");
-            urlBuilder_.Append('?');
+            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl).Append("v1/folders").Append('?');
             AppendQuery(urlBuilder_, "filter.folderTypeId", filter_folderTypeId);
             AppendQuery(urlBuilder_, "filter.searchText", filter_searchText);
             AppendQuery(urlBuilder_, "filter.onlyIncludeRootFolders", filter_onlyIncludeRootFolders);
@@ -31,11 +29,7 @@ namespace SecretServerRestClient
             AppendQuery(urlBuilder_, "sortBy[0].name", sortBy0_name);
             AppendQuery(urlBuilder_, "sortBy[0].priority", sortBy0_priority);
             AppendQuery(urlBuilder_, "take", take);
-            urlBuilder_.Length--;
-            using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, urlBuilder_.ToString()))
-            {
-                return await SendAsync<PagingOfFolderSummary>(request_, cancellationToken).ConfigureAwait(false);
-            }
+            return SendGetAsync<PagingOfFolderSummary>(urlBuilder_, cancellationToken);
         }
 
         /// <summary>The folder with its child folders.</summary>
@@ -44,19 +38,13 @@ namespace SecretServerRestClient
             return GetAsync(getAllChildren, getAssociatedSecretPolicy, getFolderTemplates, id, System.Threading.CancellationToken.None);
         }
 
-        public virtual async System.Threading.Tasks.Task<FolderModel> GetAsync(bool? getAllChildren, bool? getAssociatedSecretPolicy, bool? getFolderTemplates, int id, System.Threading.CancellationToken cancellationToken)
+        public virtual System.Threading.Tasks.Task<FolderModel> GetAsync(bool? getAllChildren, bool? getAssociatedSecretPolicy, bool? getFolderTemplates, int id, System.Threading.CancellationToken cancellationToken)
         {
-            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl);
-            urlBuilder_.Append("v1/folders/").Append(System.Uri.EscapeDataString(ConvertToString(id, System.Globalization.CultureInfo.InvariantCulture)));
-            urlBuilder_.Append('?');
+            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl).Append("v1/folders/").Append(System.Uri.EscapeDataString(ConvertToString(id, System.Globalization.CultureInfo.InvariantCulture))).Append('?');
             AppendQuery(urlBuilder_, "getAllChildren", getAllChildren);
             AppendQuery(urlBuilder_, "getAssociatedSecretPolicy", getAssociatedSecretPolicy);
             AppendQuery(urlBuilder_, "getFolderTemplates", getFolderTemplates);
-            urlBuilder_.Length--;
-            using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, urlBuilder_.ToString()))
-            {
-                return await SendAsync<FolderModel>(request_, cancellationToken).ConfigureAwait(false);
-            }
+            return SendGetAsync<FolderModel>(urlBuilder_, cancellationToken);
         }
     }
 

@@ -23,11 +23,9 @@ namespace SecretServerRestClient
             return GetSecretV2Async(doubleLockPassword, ticketNumber, forceCheckIn, autoCheckout, comment, includeInactive, id, ticketSystemId, System.Threading.CancellationToken.None);
         }
 
-        public virtual async System.Threading.Tasks.Task<SecretModelV2> GetSecretV2Async(string doubleLockPassword, string ticketNumber, bool? forceCheckIn, bool? autoCheckout, string comment, bool? includeInactive, int id, int? ticketSystemId, System.Threading.CancellationToken cancellationToken)
+        public virtual System.Threading.Tasks.Task<SecretModelV2> GetSecretV2Async(string doubleLockPassword, string ticketNumber, bool? forceCheckIn, bool? autoCheckout, string comment, bool? includeInactive, int id, int? ticketSystemId, System.Threading.CancellationToken cancellationToken)
         {
-            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl);
-            urlBuilder_.Append("v2/secrets/").Append(System.Uri.EscapeDataString(ConvertToString(id, System.Globalization.CultureInfo.InvariantCulture)));
-            urlBuilder_.Append('?');
+            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl).Append("v2/secrets/").Append(System.Uri.EscapeDataString(ConvertToString(id, System.Globalization.CultureInfo.InvariantCulture))).Append('?');
             AppendQuery(urlBuilder_, "doubleLockPassword", doubleLockPassword);
             AppendQuery(urlBuilder_, "ticketNumber", ticketNumber);
             AppendQuery(urlBuilder_, "forceCheckIn", forceCheckIn);
@@ -35,11 +33,7 @@ namespace SecretServerRestClient
             AppendQuery(urlBuilder_, "comment", comment);
             AppendQuery(urlBuilder_, "includeInactive", includeInactive);
             AppendQuery(urlBuilder_, "ticketSystemId", ticketSystemId);
-            urlBuilder_.Length--;
-            using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, urlBuilder_.ToString()))
-            {
-                return await SendAsync<SecretModelV2>(request_, cancellationToken).ConfigureAwait(false);
-            }
+            return SendGetAsync<SecretModelV2>(urlBuilder_, cancellationToken);
         }
 
         /// <summary>Whether the secret is checked out, and by whom.</summary>
@@ -48,21 +42,15 @@ namespace SecretServerRestClient
             return GetSecretStateAsync(doubleLockPassword, ticketNumber, forceCheckIn, autoCheckout, id, ticketSystemId, System.Threading.CancellationToken.None);
         }
 
-        public virtual async System.Threading.Tasks.Task<SecretDetailStateViewModel> GetSecretStateAsync(string doubleLockPassword, string ticketNumber, bool? forceCheckIn, bool? autoCheckout, int id, int? ticketSystemId, System.Threading.CancellationToken cancellationToken)
+        public virtual System.Threading.Tasks.Task<SecretDetailStateViewModel> GetSecretStateAsync(string doubleLockPassword, string ticketNumber, bool? forceCheckIn, bool? autoCheckout, int id, int? ticketSystemId, System.Threading.CancellationToken cancellationToken)
         {
-            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl);
-            urlBuilder_.Append("v1/secrets/").Append(System.Uri.EscapeDataString(ConvertToString(id, System.Globalization.CultureInfo.InvariantCulture))).Append("/state");
-            urlBuilder_.Append('?');
+            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl).Append("v1/secrets/").Append(System.Uri.EscapeDataString(ConvertToString(id, System.Globalization.CultureInfo.InvariantCulture))).Append("/state?");
             AppendQuery(urlBuilder_, "doubleLockPassword", doubleLockPassword);
             AppendQuery(urlBuilder_, "ticketNumber", ticketNumber);
             AppendQuery(urlBuilder_, "forceCheckIn", forceCheckIn);
             AppendQuery(urlBuilder_, "autoCheckout", autoCheckout);
             AppendQuery(urlBuilder_, "ticketSystemId", ticketSystemId);
-            urlBuilder_.Length--;
-            using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, urlBuilder_.ToString()))
-            {
-                return await SendAsync<SecretDetailStateViewModel>(request_, cancellationToken).ConfigureAwait(false);
-            }
+            return SendGetAsync<SecretDetailStateViewModel>(urlBuilder_, cancellationToken);
         }
 
         /// <summary>Checks the secret out for the caller.</summary>
@@ -91,11 +79,9 @@ namespace SecretServerRestClient
         }
 
         /// <summary>The lookup search (name and id of each secret) that SearchSecretLookupAsync without a token hands on to.</summary>
-        public virtual async System.Threading.Tasks.Task<PagingOfSecretLookup> SearchSecretLookupAsync(bool? filter_allowDoubleLocks, bool? filter_doNotCalculateTotal, int? filter_doubleLockId, System.Collections.Generic.IEnumerable<string> filter_extendedFields, int? filter_extendedTypeId, int? filter_folderId, string filter_heartbeatStatus, bool? filter_includeActive, bool? filter_includeInactive, bool? filter_includeRestricted, bool? filter_includeSubFolders, bool? filter_isExactMatch, bool? filter_onlyRPCEnabled, bool? filter_onlySecretsCheckedOutByUser, bool? filter_onlySharedWithMe, System.Collections.Generic.IEnumerable<int> filter_passwordTypeIds, string filter_permissionRequired, System.DateTimeOffset? filter_recentMaxDateTime, System.DateTimeOffset? filter_recentMinDateTime, string filter_scope, string filter_searchField, string filter_searchFieldSlug, string filter_searchText, int? filter_secretTemplateId, int? filter_siteId, int? skip, string sortBy0_direction, string sortBy0_name, int? sortBy0_priority, int? take, System.Threading.CancellationToken cancellationToken)
+        public virtual System.Threading.Tasks.Task<PagingOfSecretLookup> SearchSecretLookupAsync(bool? filter_allowDoubleLocks, bool? filter_doNotCalculateTotal, int? filter_doubleLockId, System.Collections.Generic.IEnumerable<string> filter_extendedFields, int? filter_extendedTypeId, int? filter_folderId, string filter_heartbeatStatus, bool? filter_includeActive, bool? filter_includeInactive, bool? filter_includeRestricted, bool? filter_includeSubFolders, bool? filter_isExactMatch, bool? filter_onlyRPCEnabled, bool? filter_onlySecretsCheckedOutByUser, bool? filter_onlySharedWithMe, System.Collections.Generic.IEnumerable<int> filter_passwordTypeIds, string filter_permissionRequired, System.DateTimeOffset? filter_recentMaxDateTime, System.DateTimeOffset? filter_recentMinDateTime, string filter_scope, string filter_searchField, string filter_searchFieldSlug, string filter_searchText, int? filter_secretTemplateId, int? filter_siteId, int? skip, string sortBy0_direction, string sortBy0_name, int? sortBy0_priority, int? take, System.Threading.CancellationToken cancellationToken)
         {
-            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl);
-            urlBuilder_.Append("v1/secrets/lookup");
-            urlBuilder_.Append('?');
+            var urlBuilder_ = new System.Text.StringBuilder(_baseUrl).Append("v1/secrets/lookup").Append('?');
             AppendQuery(urlBuilder_, "filter.allowDoubleLocks", filter_allowDoubleLocks);
             AppendQuery(urlBuilder_, "filter.doNotCalculateTotal", filter_doNotCalculateTotal);
             AppendQuery(urlBuilder_, "filter.doubleLockId", filter_doubleLockId);
@@ -128,11 +114,7 @@ namespace SecretServerRestClient
             AppendQuery(urlBuilder_, "sortBy[0].name", sortBy0_name);
             AppendQuery(urlBuilder_, "sortBy[0].priority", sortBy0_priority);
             AppendQuery(urlBuilder_, "take", take);
-            urlBuilder_.Length--;
-            using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, urlBuilder_.ToString()))
-            {
-                return await SendAsync<PagingOfSecretLookup>(request_, cancellationToken).ConfigureAwait(false);
-            }
+            return SendGetAsync<PagingOfSecretLookup>(urlBuilder_, cancellationToken);
         }
     }
 

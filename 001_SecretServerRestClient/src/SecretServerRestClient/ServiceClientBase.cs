@@ -44,6 +44,16 @@ namespace SecretServerRestClient
             }
         }
 
+        /// <summary>Sends a GET to the URL built, less its last character (the '?' or '&amp;' after the query), and reads the reply as T.</summary>
+        protected async System.Threading.Tasks.Task<T> SendGetAsync<T>(System.Text.StringBuilder urlBuilder_, System.Threading.CancellationToken cancellationToken)
+        {
+            urlBuilder_.Length--;
+            using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, urlBuilder_.ToString()))
+            {
+                return await SendAsync<T>(request_, cancellationToken).ConfigureAwait(false);
+            }
+        }
+
         /// <summary>Sends the request and reads the reply as T.</summary>
         protected async System.Threading.Tasks.Task<T> SendAsync<T>(System.Net.Http.HttpRequestMessage request_, System.Threading.CancellationToken cancellationToken)
         {

@@ -15,12 +15,9 @@ namespace SecretServerRestClient
             return GetCurrentUserAsync(System.Threading.CancellationToken.None);
         }
 
-        public virtual async System.Threading.Tasks.Task<CurrentUserModel> GetCurrentUserAsync(System.Threading.CancellationToken cancellationToken)
+        public virtual System.Threading.Tasks.Task<CurrentUserModel> GetCurrentUserAsync(System.Threading.CancellationToken cancellationToken)
         {
-            using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, _baseUrl + "v1/users/current"))
-            {
-                return await SendAsync<CurrentUserModel>(request_, cancellationToken).ConfigureAwait(false);
-            }
+            return SendGetAsync<CurrentUserModel>(new System.Text.StringBuilder(_baseUrl).Append("v1/users/current?"), cancellationToken);
         }
     }
 

@@ -294,7 +294,7 @@ namespace PlugInZendedex.Controls
             buttonEditSyncFolders.Properties.Buttons[0].Enabled = !m_ReadOnly && !m_MultiEdit;
 
             simpleButtonSync.Enabled = !m_ReadOnly && !m_MultiEdit;
-            simpleButtonSync.Enabled = !m_ReadOnly && !m_MultiEdit;
+            simpleButtonCommandLine.Enabled = !m_ReadOnly && !m_MultiEdit;
         }
 
         public bool ReadOnly
