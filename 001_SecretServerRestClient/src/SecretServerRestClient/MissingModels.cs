@@ -11,8 +11,6 @@ namespace SecretServerRestClient
 
     public enum DisasterRecoveryDataReplicaStatus { }
 
-    public enum DomainActionType { }
-
     public enum DomainType { }
 
     public enum FilterOperator { }
@@ -20,10 +18,6 @@ namespace SecretServerRestClient
     public enum FolderSynchronizationMethodType { }
 
     public enum HeartbeatStatus { }
-
-    public enum LauncherDeploymentType { }
-
-    public enum MessageQueueType { }
 
     public enum MetadataType { }
 
@@ -42,12 +36,6 @@ namespace SecretServerRestClient
     public enum SecretFieldListType { }
 
     public enum Severity { }
-
-    public enum SyslogCefDateTimeFormatType { }
-
-    public enum SyslogCefProtocolType { }
-
-    public enum SyslogCefTimeZoneType { }
 
     public enum UserGroupMapType { }
 
@@ -70,6 +58,4 @@ namespace SecretServerRestClient
     public class UpdateFieldValueOfString { }
 
     public class ViewFieldLink { }
-
-    public class ViewFieldValueOfString { }
 }
