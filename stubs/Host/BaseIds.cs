@@ -37,6 +37,7 @@ namespace CloudAdminAPI
             public static readonly Guid EnvironmentSettings_Bitwarden = new Guid("7c2a0004-0000-4000-8000-000000000004");
             public static readonly Guid Sync_CredFolder_CyberArk = new Guid("7c2a0004-0000-4000-8000-000000000005");
             public static readonly Guid EnvironmentSettings_CyberArk = new Guid("7c2a0004-0000-4000-8000-000000000006");
+            public static readonly Guid EnvironmentSettings_CyberArkAccess = new Guid("7c2a0004-0000-4000-8000-0000000000c1");
             public static readonly Guid EnvironmentSettings_PasswordSafe = new Guid("7c2a0004-0000-4000-8000-000000000007");
         }
 

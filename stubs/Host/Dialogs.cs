@@ -1,7 +1,8 @@
 // Stand-in of the host's CloudAdminCommon.Dialogs: plain forms for password and user/password
-// prompts, progress, and the command-line sync info.
+// prompts, progress, the command-line sync info and the trace of a web request.
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -130,5 +131,21 @@ namespace CloudAdminCommon.Dialogs
         }
 
         public string CommandLine { get; }
+    }
+
+    /// <summary>Shows a web request's answer (status, headers, content) for the logging options.</summary>
+    public static class DialogTraceInfoWebRequest
+    {
+        public static void ShowWebRequestTrace(IWin32Window owner, RestSharp.RestResponse response)
+        {
+            using (XtraForm form = new XtraForm() { Text = "Web request trace", ClientSize = new Size(600, 400), StartPosition = FormStartPosition.CenterParent })
+            {
+                string headers = string.Join(Environment.NewLine, (response.Headers ?? new RestSharp.HeaderParameter[0]).Select(h => h.Name + ": " + h.Value));
+                MemoEdit memo = new MemoEdit() { Name = "memoEditTrace", Dock = DockStyle.Fill, ReadOnly = true };
+                memo.Text = $"{response.Request?.Method} {response.ResponseUri}{Environment.NewLine}{(int)response.StatusCode} {response.StatusDescription}{Environment.NewLine}{headers}{Environment.NewLine}{Environment.NewLine}{response.Content}";
+                form.Controls.Add(memo);
+                form.ShowDialog(owner);
+            }
+        }
     }
 }

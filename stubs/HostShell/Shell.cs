@@ -189,7 +189,7 @@ namespace HostShell
             {
                 string idName = typeof(BaseIds.NodeRolePropertyIds).GetFields().FirstOrDefault(f => page.RolePropertiesId.Equals(f.GetValue(null)))?.Name;
                 if (page.RolePropertiesId.ToString() == name || string.Equals(idName, name, StringComparison.OrdinalIgnoreCase)
-                    || string.Equals(page.PropertyControlFullname.Split('.').Last(), name, StringComparison.OrdinalIgnoreCase))
+                    || string.Equals(page.PropertyControlFullname?.Split('.').Last(), name, StringComparison.OrdinalIgnoreCase))
                     return page;
             }
             throw new ArgumentException("no page " + name);

@@ -30,6 +30,7 @@ namespace Servers
             Data = data;
             m_Parts = new List<IServerPart>()
             {
+                new CyberArkPart(this),
             };
             m_Listener.Prefixes.Add(BaseUrl + "/");
             m_Listener.Start();

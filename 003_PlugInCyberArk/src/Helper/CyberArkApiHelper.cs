@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using CloudAdminAPI.Access;
-using CloudAdminAPI.BaseIds;
+using static CloudAdminAPI.BaseIds;
 using CloudAdminAPI.DataObjects;
 using CloudAdminAPI.User;
 using CloudAdminCommon;
@@ -105,7 +105,7 @@ namespace PlugInCyberArk.Helper
 					PropertiesItemData prop = new PropertiesItemData
 					{
 						ItemId = startItemId,
-						PropertiesId = NodeRolePropertyIds.Sync_CredFolder_Delinea,
+						PropertiesId = NodeRolePropertyIds.Sync_CredFolder_CyberArk,
 						XmlData = CommonHelper.Helper.SerializerFunctions.GetXmlStringForObject(typeof(CyberArkCredSyncProperties), props)
 					};
 					DataAccessor.PropertiesSet(startNode, prop);
