@@ -109,13 +109,13 @@ namespace Security.Tests
         }
 
         [Theory]
-        [InlineData(CyberArkAuthTypes.CyberArk, "vaultadmin", "Vault-Pass1", null, "Auth/CyberArk/Logon password=Vault-Pass1&concurrentSession=true")]
-        [InlineData(CyberArkAuthTypes.LDAP, "vaultadmin", "Vault-Pass1", null, "Auth/LDAP/Logon password=Vault-Pass1&concurrentSession=true")]
-        [InlineData(CyberArkAuthTypes.Windows, "vaultadmin", "Vault-Pass1", null, "auth/Windows/Logon password=Vault-Pass1&concurrentSession=false")]
-        [InlineData(CyberArkAuthTypes.Radius, "vaultadmin", "Vault-Pass1", null, "Auth/radius/Logon password=Vault-Pass1&concurrentSession=true")]
-        [InlineData(CyberArkAuthTypes.RadiusOTP, "otpuser", "Otp-Pass1", "123456", "Auth/radius/Logon password=Otp-Pass1%2C123456")]
-        [InlineData(CyberArkAuthTypes.RadiusMail, "mailuser", "Mail-Pass1", "654321", "Auth/radius/Logon password=654321&secureMode=false")]
-        public void EachLogonForm_LogsOn(CyberArkAuthTypes method, string user, string password, string code, string lastRequest)
+        [InlineData(CyberArkAuthTypes.CyberArk, "vaultadmin", "Vault-Pass1", null, "Auth/CyberArk/Logon", "password=Vault-Pass1&concurrentSession=true")]
+        [InlineData(CyberArkAuthTypes.LDAP, "vaultadmin", "Vault-Pass1", null, "Auth/LDAP/Logon", "password=Vault-Pass1&concurrentSession=true")]
+        [InlineData(CyberArkAuthTypes.Windows, "vaultadmin", "Vault-Pass1", null, "auth/Windows/Logon", "password=Vault-Pass1&concurrentSession=false")]
+        [InlineData(CyberArkAuthTypes.Radius, "vaultadmin", "Vault-Pass1", null, "Auth/radius/Logon", "password=Vault-Pass1&concurrentSession=true")]
+        [InlineData(CyberArkAuthTypes.RadiusOTP, "otpuser", "Otp-Pass1", "123456", "Auth/radius/Logon", "password=Otp-Pass1%2C123456")]
+        [InlineData(CyberArkAuthTypes.RadiusMail, "mailuser", "Mail-Pass1", "654321", "Auth/radius/Logon", "password=654321&secureMode=false")]
+        public void EachLogonForm_LogsOn(CyberArkAuthTypes method, string user, string password, string code, string path, string form)
         {
             Settings(method, user, password);
 
@@ -131,7 +131,8 @@ namespace Security.Tests
             }
 
             Assert.True(CyberArkCacheAccessor.IsAuthenticated);
-            Assert.Contains(lastRequest, m_Server.Requests.Last().Replace("username=" + user + "&", string.Empty));
+            Assert.StartsWith("POST /PasswordVault/API/" + path + " username=" + user + "&", m_Server.Requests.Last());
+            Assert.Contains(form, m_Server.Requests.Last());
         }
 
         [Fact]
