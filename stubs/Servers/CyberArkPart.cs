@@ -1,12 +1,18 @@
 // Stand-in of the CyberArk PVWA REST API (/PasswordVault/API/...), on the "cyberArk" section of the
 // data: the logon forms (CyberArk, LDAP, Windows, RADIUS, RADIUS with a one-time password and with
 // the mail challenge), accounts (offset, limit, filter, count), one account, password retrieval,
-// PSM connectors and extended accounts. Each logon opens a session whose token the other calls
-// must send; an unknown token gets 401.
+// PSM connectors, extended accounts, and the PSM connect calls (prerequisites, PSMConnect with the
+// RDP values, the signed .rdp file, the HTML5 gateway form or the PSMP address, the remote machine
+// preference, cached SSH keys) for the "psm" servers. Each logon opens a session whose token the
+// other calls must send; an unknown token gets 401. It also stands in for the identity tenant's
+// /Security/StartAuthentication and AdvanceAuthentication (the "identity" section: users with
+// their challenges; an out-of-band mechanism is approved after its "pendingPolls" polls).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
+using System.Text;
 using Newtonsoft.Json.Linq;
 
 namespace Servers
@@ -30,6 +36,11 @@ namespace Servers
 
         public bool Handle(HttpListenerContext context, string path)
         {
+            if (Data != null && path.StartsWith("/Security/", StringComparison.OrdinalIgnoreCase))
+            {
+                Identity(context, path.Substring("/Security/".Length), JObject.Parse(m_Server.ReadBody(context)));
+                return true;
+            }
             if (Data == null || !path.StartsWith(ApiPath, StringComparison.OrdinalIgnoreCase))
             {
                 return false;
@@ -48,20 +59,34 @@ namespace Servers
                 VaultServer.ReplyJson(context, 401, Error("PASWS006E", "Your session has expired. Please log on again."));
                 return true;
             }
-            JObject account = parts.Length > 1 ? Accounts.FirstOrDefault(a => (string)a["id"] == parts[1]) : null;
+            string accountId = parts.Length > 2 && Is(parts.Take(1).ToArray(), "UserPreferences") ? parts[2] : parts.Length > 1 ? parts[1] : null;
+            JObject account = Accounts.FirstOrDefault(a => (string)a["id"] == accountId);
             string method = context.Request.HttpMethod;
             if (method == "GET" && Is(parts, "Accounts"))
                 ListAccounts(context);
             else if (method == "GET" && Is(parts, "PSM/Connectors"))
                 VaultServer.ReplyJson(context, 200, new JObject() { ["PSMConnectors"] = new JArray(Connectors.Select(c => new JObject() { ["ID"] = c["ID"], ["DisplayName"] = c["DisplayName"] })) });
+            else if (method == "POST" && Is(parts, "Users/Secret/SSHKeys/Cache"))
+                SshKey(context, user, JObject.Parse(body));
             else if (account == null)
-                VaultServer.ReplyJson(context, 404, Error("PASWS165E", "Account " + (parts.Length > 1 ? parts[1] : string.Empty) + " was not found."));
+                VaultServer.ReplyJson(context, 404, Error("PASWS165E", "Account " + accountId + " was not found."));
             else if (method == "GET" && Is(parts, "Accounts/*"))
                 VaultServer.ReplyJson(context, 200, Public(account));
             else if (method == "POST" && Is(parts, "Accounts/*/password/retrieve"))
                 VaultServer.ReplyJson(context, 200, account["secret"]);
             else if (method == "GET" && Is(parts, "ExtendedAccounts/*"))
                 ExtendedAccount(context, account);
+            else if (!Allowed(account, context.Request.QueryString["connectionComponent"] ?? (string)JObject.Parse(body.Length > 0 ? body : "{}")["ConnectionComponent"]))
+                VaultServer.ReplyJson(context, 400, Error("PASWS188E", "The connection component is not allowed for account " + accountId + "."));
+            else if (method == "GET" && Is(parts, "Accounts/*/Prerequisites"))
+                VaultServer.ReplyJson(context, 200, new JObject() { ["ConnectionComponent"] = context.Request.QueryString["connectionComponent"], ["RequiredParameters"] = new JArray() });
+            else if (method == "POST" && Is(parts, "Accounts/*/PSMConnect"))
+                PsmConnect(context, account, user, token, JObject.Parse(body));
+            else if (method == "POST" && Is(parts, "UserPreferences/Accounts/*/RemoteMachines"))
+            {
+                account["remoteMachinePreference"] = JObject.Parse(body);
+                VaultServer.ReplyJson(context, 201, account["remoteMachinePreference"]);
+            }
             else
                 VaultServer.ReplyJson(context, 404, Error("PASWS001E", "Unknown request " + method + " " + path));
             return true;
@@ -135,6 +160,141 @@ namespace Servers
             foreach (string id in ids)
                 components[id] = Connectors.FirstOrDefault(c => (string)c["ID"] == id)?["DisplayName"] ?? id;
             VaultServer.ReplyJson(context, 200, new JObject() { ["Id"] = account["id"], ["DefaultConnectionComponent"] = ids.FirstOrDefault(), ["ConnectionComponents"] = components });
+        }
+
+        private bool Allowed(JObject account, string component) =>
+            (account["connectionComponents"] ?? new JArray()).Values<string>().Contains(component);
+
+        /// <summary>
+        /// SSH components answer the PSMP address; with AllowSelectHTML5 "Yes" the HTML5 gateway
+        /// form; else the RDP values, or with Accept: application/octet-stream the .rdp file,
+        /// signed with a digest of its lines. A "remoteapp" component opens a published application.
+        /// </summary>
+        private void PsmConnect(HttpListenerContext context, JObject account, string user, string token, JObject request)
+        {
+            JObject psm = (JObject)Data["psm"];
+            string component = (string)request["ConnectionComponent"];
+            string kind = (string)Connectors.First(c => (string)c["ID"] == component)["kind"];
+            JObject parameters = request["ConnectionParams"] as JObject ?? new JObject();
+            string target = (string)parameters["PSMRemoteMachine"]?["value"];
+            if (string.IsNullOrEmpty(target))
+                target = (string)account["address"];
+            if (kind == "ssh")
+            {
+                VaultServer.ReplyJson(context, 200, new JObject() { ["fulladdress"] = psm["psmpAddress"] });
+                return;
+            }
+            if ((string)parameters["AllowSelectHTML5"]?["value"] == "Yes")
+            {
+                JObject gateway = new JObject()
+                {
+                    ["username"] = user, ["hostname"] = psm["address"], ["port"] = (string)psm["port"], ["title"] = account["name"] + " - " + target,
+                    ["jwt"] = Convert.ToBase64String(Guid.NewGuid().ToByteArray()), ["authorization"] = token,
+                };
+                VaultServer.ReplyJson(context, 200, new JObject()
+                {
+                    ["PSMGWRequest"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(gateway.ToString())),
+                    ["PSMGWURL"] = "http://" + context.Request.Url.Authority + "/guac/psm",
+                });
+                return;
+            }
+            JObject rdp = new JObject()
+            {
+                ["fulladdress"] = psm["address"], ["serverport"] = (string)psm["port"], ["username"] = user,
+                ["alternateshell"] = "psm /u " + account["userName"] + " /a " + target + " /c " + component,
+                ["screenmodeid"] = "2", ["redirectdrives"] = (string)parameters["AllowMappingLocalDrives"]?["value"] == "Yes" ? "1" : "0",
+                ["EnableCredSspSupport"] = "0", ["remoteapplicationmode"] = kind == "remoteapp" ? "1" : "0",
+            };
+            if (kind == "remoteapp")
+            {
+                rdp["remoteapplicationprogram"] = "||PSM_RemoteApp";
+                rdp["remoteapplicationname"] = account["name"] + " - " + target;
+            }
+            if (!(context.Request.Headers["Accept"] ?? string.Empty).Contains("application/octet-stream"))
+            {
+                VaultServer.ReplyJson(context, 200, rdp);
+                return;
+            }
+            Dictionary<string, string> keys = new Dictionary<string, string>() { ["fulladdress"] = "full address", ["serverport"] = "server port", ["alternateshell"] = "alternate shell", ["screenmodeid"] = "screen mode id" };
+            string[] texts = { "fulladdress", "username", "alternateshell", "remoteapplicationprogram", "remoteapplicationname" };
+            List<string> names = rdp.Properties().Select(p => keys.TryGetValue(p.Name, out string key) ? key : p.Name).ToList();
+            string lines = string.Join("\r\n", rdp.Properties().Select((p, i) => names[i] + (texts.Contains(p.Name) ? ":s:" : ":i:") + p.Value));
+            string signature = Convert.ToBase64String(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(lines)));
+            context.Response.AddHeader("Content-Disposition", "attachment; filename=\"" + account["name"] + ".rdp\"");
+            VaultServer.Reply(context, 200, "application/octet-stream", lines + "\r\nsignscope:s:" + string.Join(",", names) + "\r\nsignature:s:" + signature + "\r\n");
+        }
+
+        /// <summary>A new key of the user for the PSMP, valid "sshKeyLifetimeSeconds" (default 3600).</summary>
+        private void SshKey(HttpListenerContext context, string user, JObject request)
+        {
+            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            string key = string.Join("\r\n",
+                "PuTTY-User-Key-File-2: ssh-rsa", "Encryption: " + (request["keyPassword"] == null ? "none" : "aes256-cbc"), "Comment: " + user + " (MFA caching)",
+                "Public-Lines: 1", Convert.ToBase64String(Guid.NewGuid().ToByteArray()), "Private-Lines: 1", Convert.ToBase64String(Guid.NewGuid().ToByteArray()));
+            VaultServer.ReplyJson(context, 200, new JObject()
+            {
+                ["value"] = new JArray(new JObject() { ["format"] = "PPK", ["privateKey"] = key }),
+                ["creationTime"] = now,
+                ["expirationTime"] = now + ((long?)Data["psm"]?["sshKeyLifetimeSeconds"] ?? 3600),
+            });
+        }
+
+        /// <summary>
+        /// StartAuthentication opens a session with the user's challenges (without their answers);
+        /// AdvanceAuthentication takes an Answer, or a StartOOB and then Polls, per mechanism. When
+        /// every challenge has one mechanism done, the summary is LoginSuccess with a vault token.
+        /// </summary>
+        private void Identity(HttpListenerContext context, string operation, JObject request)
+        {
+            JObject identity = (JObject)Data["identity"];
+            JObject sessions = (JObject)(identity["sessions"] ??= new JObject());
+            JObject session = sessions[(string)request["SessionId"] ?? string.Empty] as JObject;
+            JObject user = (JObject)(identity["users"] ?? new JArray()).FirstOrDefault(u => string.Equals((string)u["user"], (string)(session?["user"] ?? request["User"]), StringComparison.OrdinalIgnoreCase));
+            if ((string)request["TenantID"] != (string)identity["tenantId"] || user == null || (operation == "AdvanceAuthentication" && session == null))
+            {
+                VaultServer.ReplyJson(context, 200, new JObject() { ["success"] = false, ["Message"] = "Authentication (login or challenge) has failed. Please try again or contact your system administrator.", ["MessageID"] = "IDENTITY_AUTH_FAILED" });
+                return;
+            }
+            JArray challenges = (JArray)user["challenges"];
+            if (operation == "StartAuthentication")
+            {
+                string sessionId = Guid.NewGuid().ToString("N");
+                sessions[sessionId] = new JObject() { ["user"] = user["user"], ["done"] = new JArray(), ["polls"] = new JObject() };
+                JArray shown = (JArray)challenges.DeepClone();
+                foreach (JObject mechanism in shown.SelectMany(c => c["Mechanisms"]).Cast<JObject>())
+                {
+                    mechanism.Remove("answer");
+                    mechanism.Remove("pendingPolls");
+                }
+                VaultServer.ReplyJson(context, 200, new JObject() { ["success"] = true, ["Result"] = new JObject() { ["SessionId"] = sessionId, ["Challenges"] = shown } });
+                return;
+            }
+            int index = challenges.ToList().FindIndex(c => c["Mechanisms"].Any(m => (string)m["MechanismId"] == (string)request["MechanismId"]));
+            JToken mech = index < 0 ? null : challenges[index]["Mechanisms"].First(m => (string)m["MechanismId"] == (string)request["MechanismId"]);
+            JObject polls = (JObject)session["polls"];
+            string action = (string)request["Action"];
+            bool done = false;
+            if (mech == null || !new[] { "Answer", "StartOOB", "Poll" }.Contains(action) || (action == "Answer" && (string)request["Answer"] != (string)mech["answer"]) || (action == "Poll" && polls[(string)mech["MechanismId"]] == null))
+            {
+                VaultServer.ReplyJson(context, 200, new JObject() { ["success"] = false, ["Message"] = "Authentication (login or challenge) has failed.", ["MessageID"] = "IDENTITY_CHALLENGE_FAILED" });
+                return;
+            }
+            if (action == "StartOOB")
+                polls[(string)mech["MechanismId"]] = (int?)mech["pendingPolls"] ?? 0;
+            else if (action == "Poll" && (int)polls[(string)mech["MechanismId"]] > 0)
+                polls[(string)mech["MechanismId"]] = (int)polls[(string)mech["MechanismId"]] - 1;
+            else
+                done = true;
+            if (done && !session["done"].Values<int>().Contains(index))
+                ((JArray)session["done"]).Add(index);
+            JObject result = new JObject() { ["Summary"] = !done ? "OobPending" : session["done"].Count() < challenges.Count ? "StartNextChallenge" : "LoginSuccess" };
+            if ((string)result["Summary"] == "LoginSuccess")
+            {
+                result["Token"] = Guid.NewGuid().ToString("N");
+                Sessions[(string)result["Token"]] = user["user"];
+                sessions.Remove((string)request["SessionId"]);
+            }
+            VaultServer.ReplyJson(context, 200, new JObject() { ["success"] = true, ["Result"] = result });
         }
 
         private IEnumerable<JObject> Connectors => (Data["connectors"] ?? new JArray()).Cast<JObject>();

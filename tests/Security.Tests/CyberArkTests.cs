@@ -18,7 +18,7 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>The CyberArk plug-in against the PVWA stand-in serving stubs/Servers/data/cyberark.json.</summary>
-    public class CyberArkTests : IDisposable
+    public partial class CyberArkTests : IDisposable
     {
         private readonly VaultServer m_Server = VaultServer.Start(0, JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "Servers", "data", "cyberark.json"))));
         private readonly Shell m_Shell = TestHost.NewShell();
@@ -35,11 +35,13 @@ namespace Security.Tests
         public void Dispose() => m_Server.Dispose();
 
         /// <summary>Stores the settings pages: the stand-in's URL, the logon method and a logon credential.</summary>
-        private void Settings(CyberArkAuthTypes method = CyberArkAuthTypes.CyberArk, string user = "vaultadmin", string password = "Vault-Pass1")
+        private void Settings(CyberArkEnvSettings env = null, string user = "vaultadmin", string password = "Vault-Pass1")
         {
+            env ??= new CyberArkEnvSettings();
+            env.Url = m_Server.BaseUrl;
             m_Shell.AddFolder("Logons", null);
             Guid credential = m_Shell.AddCredential("logon", "Logons", user, password, string.Empty).ItemId;
-            m_Shell.StorePageProperties(m_Shell.GetPage("EnvironmentSettings_CyberArk"), null, new CyberArkEnvSettings() { Url = m_Server.BaseUrl, LogonMethod = method });
+            m_Shell.StorePageProperties(m_Shell.GetPage("EnvironmentSettings_CyberArk"), null, env);
             m_Shell.StorePageProperties(m_Shell.GetPage("EnvironmentSettings_CyberArkAccess"), null, new CyberArkAccessSettings() { CredentialsId = credential });
         }
 
@@ -117,7 +119,7 @@ namespace Security.Tests
         [InlineData(CyberArkAuthTypes.RadiusMail, "mailuser", "Mail-Pass1", "654321", "Auth/radius/Logon", "password=654321&secureMode=false")]
         public void EachLogonForm_LogsOn(CyberArkAuthTypes method, string user, string password, string code, string path, string form)
         {
-            Settings(method, user, password);
+            Settings(new CyberArkEnvSettings() { LogonMethod = method }, user, password);
 
             using (new ModalDriver(form =>
             {
