@@ -34,6 +34,8 @@ namespace Servers
 
         private IEnumerable<JObject> Accounts => (Data["accounts"] ?? new JArray()).Cast<JObject>();
 
+        private IEnumerable<JObject> Connectors => (Data["connectors"] ?? new JArray()).Cast<JObject>();
+
         public bool Handle(HttpListenerContext context, string path)
         {
             if (Data != null && path.StartsWith("/Security/", StringComparison.OrdinalIgnoreCase))
@@ -59,7 +61,8 @@ namespace Servers
                 VaultServer.ReplyJson(context, 401, Error("PASWS006E", "Your session has expired. Please log on again."));
                 return true;
             }
-            string accountId = parts.Length > 2 && Is(parts.Take(1).ToArray(), "UserPreferences") ? parts[2] : parts.Length > 1 ? parts[1] : null;
+            JObject json = body.StartsWith("{") ? JObject.Parse(body) : new JObject();
+            string accountId = parts[0].Equals("UserPreferences", StringComparison.OrdinalIgnoreCase) && parts.Length > 2 ? parts[2] : parts.Length > 1 ? parts[1] : null;
             JObject account = Accounts.FirstOrDefault(a => (string)a["id"] == accountId);
             string method = context.Request.HttpMethod;
             if (method == "GET" && Is(parts, "Accounts"))
@@ -67,7 +70,7 @@ namespace Servers
             else if (method == "GET" && Is(parts, "PSM/Connectors"))
                 VaultServer.ReplyJson(context, 200, new JObject() { ["PSMConnectors"] = new JArray(Connectors.Select(c => new JObject() { ["ID"] = c["ID"], ["DisplayName"] = c["DisplayName"] })) });
             else if (method == "POST" && Is(parts, "Users/Secret/SSHKeys/Cache"))
-                SshKey(context, user, JObject.Parse(body));
+                SshKey(context, user, json);
             else if (account == null)
                 VaultServer.ReplyJson(context, 404, Error("PASWS165E", "Account " + accountId + " was not found."));
             else if (method == "GET" && Is(parts, "Accounts/*"))
@@ -76,15 +79,15 @@ namespace Servers
                 VaultServer.ReplyJson(context, 200, account["secret"]);
             else if (method == "GET" && Is(parts, "ExtendedAccounts/*"))
                 ExtendedAccount(context, account);
-            else if (!Allowed(account, context.Request.QueryString["connectionComponent"] ?? (string)JObject.Parse(body.Length > 0 ? body : "{}")["ConnectionComponent"]))
+            else if (!Allowed(account, context.Request.QueryString["connectionComponent"] ?? (string)json["ConnectionComponent"]))
                 VaultServer.ReplyJson(context, 400, Error("PASWS188E", "The connection component is not allowed for account " + accountId + "."));
             else if (method == "GET" && Is(parts, "Accounts/*/Prerequisites"))
                 VaultServer.ReplyJson(context, 200, new JObject() { ["ConnectionComponent"] = context.Request.QueryString["connectionComponent"], ["RequiredParameters"] = new JArray() });
             else if (method == "POST" && Is(parts, "Accounts/*/PSMConnect"))
-                PsmConnect(context, account, user, token, JObject.Parse(body));
+                PsmConnect(context, account, user, token, json);
             else if (method == "POST" && Is(parts, "UserPreferences/Accounts/*/RemoteMachines"))
             {
-                account["remoteMachinePreference"] = JObject.Parse(body);
+                account["remoteMachinePreference"] = json;
                 VaultServer.ReplyJson(context, 201, account["remoteMachinePreference"]);
             }
             else
@@ -296,8 +299,6 @@ namespace Servers
             }
             VaultServer.ReplyJson(context, 200, new JObject() { ["success"] = true, ["Result"] = result });
         }
-
-        private IEnumerable<JObject> Connectors => (Data["connectors"] ?? new JArray()).Cast<JObject>();
 
         /// <summary>The account as the API shows it: without its secret and its connection components.</summary>
         private static JObject Public(JObject account)
