@@ -30,6 +30,7 @@ namespace Servers
             Data = data;
             m_Parts = new List<IServerPart>()
             {
+                new CyberArkPart(this),
                 new SecretServerPart(this),
                 new PasswordSafePart(this),
             };
