@@ -165,9 +165,9 @@ namespace PlugInDelinea
                 {
                     using (SecretServerSync sync = new SecretServerSync(null, file))
                     {
-                        // The returned task is discarded, so this call does not wait for the sync
-                        // result.
-                        _ = sync.SyncSecretServer(id);
+                        // Task.Run moves the await onto a pool thread, so the sync finishes before
+                        // this call returns and before the instance is disposed.
+                        Task.Run(async () => await sync.SyncSecretServer(id)).Wait();
                     }
                 }
             }
@@ -227,8 +227,9 @@ namespace PlugInDelinea
                 {
                     using (SecretServerSync sss = new SecretServerSync(null, zendedexSyncProperties))
                     {
-                        // Calling .Result blocks this thread until the REST sync finishes.
-                        var syncResult = sss.SyncSecretServer(folder.ItemId).Result;
+                        // Calling .Result blocks this thread until the REST sync finishes; Task.Run
+                        // keeps the sync's continuations off this (UI) thread.
+                        var syncResult = Task.Run(async () => await sss.SyncSecretServer(folder.ItemId)).Result;
                         if (syncResult)
                         {
                             return 1;

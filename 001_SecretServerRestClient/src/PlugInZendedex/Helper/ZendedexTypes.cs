@@ -27,13 +27,14 @@ namespace CommonHelper.Enums
 {
     /// <summary>
     /// The sync page's authentication types as the REST sync compares them with the stored int:
-    /// the indexes of the auth combo (username/password, Windows, RADIUS, bearer token).
+    /// the indexes of the auth combo (0 username/password, 1 Windows, 3 bearer token). Index 2,
+    /// RADIUS, has no REST logon; WebService (no Authorization header) is no choice of the page.
     /// </summary>
     public static class SyncAuthType
     {
         public const int Secret = 0;
         public const int Windows = 1;
-        public const int WebService = 2;
+        public const int WebService = 4;
         public const int Bearer = 3;
     }
 

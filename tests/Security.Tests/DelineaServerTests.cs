@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using CloudAdminAPI.DataObjects;
+using CloudAdminAPI.Interfaces;
+using CloudAdminCommon.DataObjects;
+using CloudAdminCommon.Helper;
+using DevExpress.XtraEditors;
+using HostShell;
+using Newtonsoft.Json.Linq;
+using PlugInZendedex.DataObjects;
+using prileno.vSIT2;
+using Servers;
+using Xunit;
+
+namespace Security.Tests
+{
+    /// <summary>The Delinea jobs against the Secret Server stand-in, each once with ApiType SOAP and once with REST.</summary>
+    public class DelineaServerTests : IDisposable
+    {
+        private const string Data = @"{ 'secretServer': {
+            'users': [ { 'userName': 'alice', 'password': 'alice-pw', 'domain': 'CORP', 'displayName': 'Alice Admin' },
+                       { 'userName': 'bob', 'password': 'bob-pw', 'domain': '', 'displayName': 'Bob Operator' } ],
+            'folders': [ { 'id': 1, 'name': 'Team', 'parentId': -1 }, { 'id': 2, 'name': 'Databases', 'parentId': 1 }, { 'id': 3, 'name': 'Servers', 'parentId': -1 } ],
+            'secrets': [
+              { 'id': 10, 'name': 'db-admin', 'folderId': 2, 'fields': { 'Username': 'CORP\\dbadmin', 'Password': 'db-pw', 'Domain': '', 'Notes': 'primary db' } },
+              { 'id': 11, 'name': 'team-share', 'folderId': 1, 'requiresComment': true, 'fields': { 'Username': 'share', 'Password': 'share-pw', 'Domain': 'FILES', 'Notes': 'share' } },
+              { 'id': 20, 'name': 'web01-root', 'folderId': 3, 'restricted': true, 'fields': { 'Username': 'root', 'Password': 'root-pw', 'Domain': '', 'Notes': 'web' } } ] } }";
+
+        private readonly VaultServer m_Server = VaultServer.Start(0, JObject.Parse(Data));
+        private readonly StringWriter m_Output = new StringWriter();
+        private readonly Shell m_Shell;
+        private readonly BaseItem m_Logon;
+
+        public DelineaServerTests()
+        {
+            m_Shell = TestHost.NewShell(m_Output);
+            m_Shell.AddFolder("Logons", null);
+            m_Logon = m_Shell.AddCredential("alice", "Logons", "alice", "alice-pw", "CORP");
+        }
+
+        public void Dispose() => m_Server.Dispose();
+
+        /// <summary>Sets the global API type and adds a folder synced with alice's logon, deleting removed secrets.</summary>
+        private BaseItem Folder(string api, string name = "Vault", Action<ZendedexSyncProperties> edit = null)
+        {
+            m_Shell.StorePageProperties(m_Shell.GetPage("ZendedexSettingsControl"), null,
+                new ZendedexSettings() { ApiType = (ZendedexSettings.ApiTypes)Enum.Parse(typeof(ZendedexSettings.ApiTypes), api) });
+            BaseItem folder = m_Shell.AddFolder(name, null);
+            var props = new ZendedexSyncProperties()
+            {
+                Webservice = m_Server.BaseUrl + (api == "SOAP" ? "/SecretServer/webservices/sswebservice.asmx" : "/SecretServer"),
+                CredentialsId = m_Logon.ItemId, DeleteOption = SyncOptions.SyncDeleteOptions.DeleteRemoved,
+            };
+            edit?.Invoke(props);
+            m_Shell.StorePageProperties(m_Shell.GetPage("FolderSyncZendedex"), folder, props);
+            return folder;
+        }
+
+        private JObject Secret(int id) => m_Server.Data["secretServer"]["secrets"].Children<JObject>().Single(s => (int)s["id"] == id);
+
+        /// <summary>The shell's tree below the folder, sorted: path|ExternalId|image|user|domain.</summary>
+        private string[] Tree(string folder = "Vault")
+        {
+            m_Output.GetStringBuilder().Clear();
+            m_Shell.Execute("tree");
+            return m_Output.ToString().Split('\n').Where(l => l.StartsWith("/" + folder + "/"))
+                .Select(l => string.Join("|", l.TrimEnd('\r').Split('\t').Select(f => f.Substring(f.IndexOf('=') + 1)))).OrderBy(l => l.Split('|')[0], StringComparer.Ordinal).ToArray();
+        }
+
+        private string Image(string path) => Tree(path.Split('/')[0]).Single(l => l.StartsWith("/" + path + "|")).Split('|')[2];
+
+        /// <summary>The host's connect: result|user|domain|password|error.</summary>
+        private string Connect(string path)
+        {
+            string result = m_Shell.Connect(m_Shell.GetItem(path), out CredentialsProperties creds, out string error);
+            return string.Join("|", result, creds.Username, creds.Domain, string.IsNullOrEmpty(creds.Password) ? "" : vSecureIT2.GetClearTextPassword(creds.Password), error);
+        }
+
+        public static IEnumerable<object[]> Apis => new[] { new object[] { "SOAP" }, new object[] { "REST" } };
+
+        [Theory]
+        [InlineData("SOAP", "11")]
+        [InlineData("REST", "11;Comment")]
+        public void Sync_FillsTheFolderWithSubFoldersAndCredentials_RestrictedOnesWithoutFields(string api, string shareId)
+        {
+            Folder(api);
+
+            Assert.True(m_Shell.Execute("sync Vault"));
+
+            Assert.Equal(new[]
+            {
+                "/Vault/Servers|3|Folder||",
+                "/Vault/Servers/web01-root|20|Credential_Restricted||",
+                "/Vault/Team|1|Folder||",
+                "/Vault/Team/Databases|2|Folder||",
+                "/Vault/Team/Databases/db-admin|10|Credential_Private|dbadmin|CORP",
+                "/Vault/Team/team-share|" + shareId + "|Credential_Private|share|FILES",
+            }, Tree());
+            var dbAdmin = (BaseItem)m_Shell.GetItem("Vault/Team/Databases/db-admin");
+            Assert.Equal("db-pw|primary db|Delinea", string.Join("|", vSecureIT2.GetClearTextPassword(dbAdmin.Credentials.Password), dbAdmin.Description, dbAdmin.ExternalSystem));
+        }
+
+        [Theory]
+        [InlineData("SOAP", SyncOptions.SyncDeleteOptions.DeleteRemoved, false)]
+        [InlineData("REST", SyncOptions.SyncDeleteOptions.DeleteRemoved, false)]
+        [InlineData("REST", SyncOptions.SyncDeleteOptions.DoNotDelete, true)]
+        public void SecondSync_DeletesASecretRemovedFromTheServer_OnlyWithTheDeleteOption(string api, SyncOptions.SyncDeleteOptions option, bool kept)
+        {
+            Folder(api, edit: p => p.DeleteOption = option);
+            m_Shell.Execute("sync Vault");
+            Secret(10).Remove();
+
+            m_Shell.Execute("sync Vault");
+
+            Assert.Equal(kept, Tree().Any(l => l.Contains("db-admin")));
+            Assert.Equal(5, Tree().Length - (kept ? 1 : 0));
+        }
+
+        [Theory]
+        [InlineData("SOAP", "11")]
+        [InlineData("REST", "11;Comment")]
+        public void FlatSync_PutsEveryCredentialDirectlyIntoTheFolder(string api, string shareId)
+        {
+            Folder(api, edit: p => p.FlatSync = true);
+
+            m_Shell.Execute("sync Vault");
+
+            Assert.Equal(new[] { "/Vault/db-admin|10", "/Vault/team-share|" + shareId, "/Vault/web01-root|20" }, Tree().Select(l => string.Join("|", l.Split('|').Take(2))));
+        }
+
+        [Theory]
+        [MemberData(nameof(Apis))]
+        public void SyncSilent_SyncsOneFolderOrAll_WithReturnCodes(string api)
+        {
+            BaseItem vault = Folder(api);
+            Folder(api, "Flat", p => p.FlatSync = true);
+            BaseItem refused = Folder(api, "Refused", p => p.CredentialsId = m_Shell.AddCredential("wrong", "Logons", "alice", "wrong-pw", "CORP").ItemId);
+            IPlugInSync plugIn = m_Shell.PlugIns.OfType<IPlugInSync>().Single(p => p.SupportSyncType("Delinea"));
+
+            Assert.Equal(1, m_Shell.SyncSilent("Delinea", vault.ItemId));
+            Assert.Equal(6, Tree().Length);
+            Assert.Equal(-100, m_Shell.SyncSilent("Delinea", refused.ItemId));
+            Assert.Equal(-71, m_Shell.SyncSilent("Delinea", m_Shell.AddFolder("Plain", null).ItemId));
+            Assert.Equal(-1, plugIn.SyncSilent("CyberArk", vault.ItemId, new Dictionary<string, string>(), new List<Guid>()));
+            Secret(10).Remove();
+            Assert.Equal(1, m_Shell.SyncSilent("Zendedex", Guid.Empty));
+            Assert.Equal(5, Tree().Length);
+            Assert.Equal(2, Tree("Flat").Length);
+            Assert.Empty(Tree("Refused"));
+        }
+
+        [Theory]
+        [MemberData(nameof(Apis))]
+        public void FolderPicker_ShowsTheServersFolders_AndStoresTheCheckedOnes(string api)
+        {
+            BaseItem vault = Folder(api);
+            List<string> shown = new List<string>();
+            m_Shell.PageShown += (form, control) =>
+            {
+                var button = TestHost.Find<ButtonEdit>(control, "buttonEditSyncFolders");
+                string before = button.Text;
+                using (new ModalDriver(dialog =>
+                {
+                    TreeView tree = TestHost.Find<TreeView>(dialog, "treeViewFolders");
+                    void Walk(TreeNodeCollection nodes)
+                    {
+                        foreach (TreeNode node in nodes)
+                        {
+                            shown.Add(node.FullPath);
+                            node.Checked = node.Text == "Databases";
+                            Walk(node.Nodes);
+                        }
+                    }
+                    Walk(tree.Nodes);
+                    TestHost.Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
+                    return true;
+                }))
+                {
+                    button.PerformClick(0);
+                    // The REST picker reads the folders asynchronously before it opens.
+                    for (int i = 0; i < 1000 && button.Text == before; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                }
+                form.AcceptButton.PerformClick();
+            };
+
+            Assert.True(m_Shell.ShowPage(m_Shell.GetPage("FolderSyncZendedex"), vault, false));
+
+            Assert.Equal(new[] { "Servers", "Team", "Team\\Databases" }, shown.OrderBy(s => s));
+            var stored = (ZendedexSyncProperties)m_Shell.LoadPageProperties(m_Shell.GetPage("FolderSyncZendedex"), vault);
+            Assert.Equal("1:Indeterminate 2:Checked", string.Join(" ", stored.SyncFolderIds.OrderBy(p => p.Key).Select(p => p.Key + ":" + p.Value)));
+        }
+    }
+}
