@@ -35,6 +35,7 @@ namespace HostShell
         public Shell(TextWriter output, string plugInDirectory)
         {
             m_Out = output;
+            UiSynchronizationContext.Install();
             MainWindow = new Form() { Text = ProgramName.Fullname };
             DesktopAccessor.DesktopInterface.MainWindow = MainWindow;
             PlugIns = LoadPlugIns(plugInDirectory);

@@ -139,9 +139,6 @@ namespace Servers
         private static void ReplySoap(HttpListenerContext context, string op, IEnumerable<string> errors, IEnumerable<XElement> members)
         {
             XElement result = E(op + "Result", E("Errors", errors.Select(e => E("string", e))), members);
-            // Each call on a new connection: Mono's HttpWebRequest resumes a call on a reused connection
-            // on the caller's WinForms context, where a synchronous SOAP call waits for it in vain.
-            context.Response.KeepAlive = false;
             VaultServer.Reply(context, 200, "text/xml; charset=utf-8", Envelope(E(op + "Response", result)));
         }
 

@@ -32,27 +32,34 @@ namespace Security.Tests
 
         private readonly VaultServer m_Server = VaultServer.Start(0, JObject.Parse(Data));
         private readonly StringWriter m_Output = new StringWriter();
-        private readonly Shell m_Shell;
-        private readonly BaseItem m_Logon;
+        private Shell m_Shell;
+        private BaseItem m_Logon;
+        private string m_Api;
 
-        public DelineaServerTests()
+        public void Dispose() => m_Server.Dispose();
+
+        /// <summary>
+        /// The host (made in the test method, so that the shell's UI context replaces xunit's) with alice's
+        /// logon and the global API type, and the folder Vault synced by that logon.
+        /// </summary>
+        private BaseItem Start(string api, Action<ZendedexSyncProperties> edit = null)
         {
             m_Shell = TestHost.NewShell(m_Output);
             m_Shell.AddFolder("Logons", null);
             m_Logon = m_Shell.AddCredential("alice", "Logons", "alice", "alice-pw", "CORP");
-        }
-
-        public void Dispose() => m_Server.Dispose();
-
-        /// <summary>Sets the global API type and adds a folder synced with alice's logon, deleting removed secrets.</summary>
-        private BaseItem Folder(string api, string name = "Vault", Action<ZendedexSyncProperties> edit = null)
-        {
+            m_Api = api;
             m_Shell.StorePageProperties(m_Shell.GetPage("ZendedexSettingsControl"), null,
                 new ZendedexSettings() { ApiType = (ZendedexSettings.ApiTypes)Enum.Parse(typeof(ZendedexSettings.ApiTypes), api) });
+            return Folder("Vault", edit);
+        }
+
+        /// <summary>A folder synced with alice's logon, deleting removed secrets.</summary>
+        private BaseItem Folder(string name, Action<ZendedexSyncProperties> edit = null)
+        {
             BaseItem folder = m_Shell.AddFolder(name, null);
             var props = new ZendedexSyncProperties()
             {
-                Webservice = m_Server.BaseUrl + (api == "SOAP" ? "/SecretServer/webservices/sswebservice.asmx" : "/SecretServer"),
+                Webservice = m_Server.BaseUrl + (m_Api == "SOAP" ? "/SecretServer/webservices/sswebservice.asmx" : "/SecretServer"),
                 CredentialsId = m_Logon.ItemId, DeleteOption = SyncOptions.SyncDeleteOptions.DeleteRemoved,
             };
             edit?.Invoke(props);
@@ -87,7 +94,7 @@ namespace Security.Tests
         [InlineData("REST", "11;Comment")]
         public void Sync_FillsTheFolderWithSubFoldersAndCredentials_RestrictedOnesWithoutFields(string api, string shareId)
         {
-            Folder(api);
+            Start(api);
 
             Assert.True(m_Shell.Execute("sync Vault"));
 
@@ -110,7 +117,7 @@ namespace Security.Tests
         [InlineData("REST", SyncOptions.SyncDeleteOptions.DoNotDelete, true)]
         public void SecondSync_DeletesASecretRemovedFromTheServer_OnlyWithTheDeleteOption(string api, SyncOptions.SyncDeleteOptions option, bool kept)
         {
-            Folder(api, edit: p => p.DeleteOption = option);
+            Start(api, p => p.DeleteOption = option);
             m_Shell.Execute("sync Vault");
             Secret(10).Remove();
 
@@ -125,7 +132,7 @@ namespace Security.Tests
         [InlineData("REST", "11;Comment")]
         public void FlatSync_PutsEveryCredentialDirectlyIntoTheFolder(string api, string shareId)
         {
-            Folder(api, edit: p => p.FlatSync = true);
+            Start(api, p => p.FlatSync = true);
 
             m_Shell.Execute("sync Vault");
 
@@ -136,9 +143,9 @@ namespace Security.Tests
         [MemberData(nameof(Apis))]
         public void SyncSilent_SyncsOneFolderOrAll_WithReturnCodes(string api)
         {
-            BaseItem vault = Folder(api);
-            Folder(api, "Flat", p => p.FlatSync = true);
-            BaseItem refused = Folder(api, "Refused", p => p.CredentialsId = m_Shell.AddCredential("wrong", "Logons", "alice", "wrong-pw", "CORP").ItemId);
+            BaseItem vault = Start(api);
+            Folder("Flat", p => p.FlatSync = true);
+            BaseItem refused = Folder("Refused", p => p.CredentialsId = m_Shell.AddCredential("wrong", "Logons", "alice", "wrong-pw", "CORP").ItemId);
             IPlugInSync plugIn = m_Shell.PlugIns.OfType<IPlugInSync>().Single(p => p.SupportSyncType("Delinea"));
 
             Assert.Equal(1, m_Shell.SyncSilent("Delinea", vault.ItemId));
@@ -157,7 +164,7 @@ namespace Security.Tests
         [MemberData(nameof(Apis))]
         public void FolderPicker_ShowsTheServersFolders_AndStoresTheCheckedOnes(string api)
         {
-            BaseItem vault = Folder(api);
+            BaseItem vault = Start(api);
             List<string> shown = new List<string>();
             m_Shell.PageShown += (form, control) =>
             {
