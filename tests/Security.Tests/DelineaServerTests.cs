@@ -204,5 +204,88 @@ namespace Security.Tests
             var stored = (ZendedexSyncProperties)m_Shell.LoadPageProperties(m_Shell.GetPage("FolderSyncZendedex"), vault);
             Assert.Equal("1:Indeterminate 2:Checked", string.Join(" ", stored.SyncFolderIds.OrderBy(p => p.Key).Select(p => p.Key + ":" + p.Value)));
         }
+
+        [Theory]
+        [MemberData(nameof(Apis))]
+        public void Connect_ResolvesUserDomainAndPassword_CheckingOutARestrictedSecret(string api)
+        {
+            Start(api);
+            m_Shell.Execute("sync Vault");
+
+            Assert.Equal("!|dbadmin|CORP|db-pw|", Connect("Vault/Team/Databases/db-admin"));
+            Assert.Equal("!|root||root-pw|", Connect("Vault/Servers/web01-root"));
+            Assert.Equal("alice", (string)Secret(20)["checkedOutBy"]);
+        }
+
+        [Theory]
+        [MemberData(nameof(Apis))]
+        public void Connect_WithCommentMarker_AsksForAReason_WhichReachesTheServer(string api)
+        {
+            Start(api);
+            m_Shell.Execute("sync Vault");
+            // Only the REST sync marks secrets that require a comment.
+            ((BaseItem)m_Shell.GetItem("Vault/Team/team-share")).ExternalId = "11;Comment";
+            string asked = null;
+
+            using (new ModalDriver(dialog =>
+            {
+                asked = dialog.Text;
+                TestHost.Find<MemoEdit>(dialog, "memoEditReason").Text = "ticket 42";
+                TestHost.Find<SimpleButton>(dialog, "simpleButtonConnect").PerformClick();
+                return true;
+            }))
+            {
+                Assert.Equal("!|share|FILES|share-pw|", Connect("Vault/Team/team-share"));
+            }
+
+            Assert.Equal("Reason for connecting/checking out Secret", asked);
+            Assert.Equal("alice: ticket 42", string.Join(",", Secret(11)["comments"].Select(c => c["userName"] + ": " + c["comment"])));
+        }
+
+        [Theory]
+        [MemberData(nameof(Apis))]
+        public void Connect_RefusesASecretCheckedOutByAnotherUser(string api)
+        {
+            Start(api);
+            m_Shell.Execute("sync Vault");
+            Secret(20)["checkedOutBy"] = "bob";
+
+            Assert.Equal("?||||Already checked out by: Bob Operator", Connect("Vault/Servers/web01-root"));
+            Assert.Equal("Credential_Restricted_Other", Image("Vault/Servers/web01-root"));
+        }
+
+        [Theory]
+        [MemberData(nameof(Apis))]
+        public void Menu_CheckoutCheckinAndStatus_ChangeTheServersStateAndTheImages(string api)
+        {
+            Start(api);
+            m_Shell.Execute("sync Vault");
+            IBaseItem root = m_Shell.GetItem("Vault/Servers/web01-root");
+            var entries = m_Shell.MenuItems(root);
+            string Click(int index)
+            {
+                string said = null;
+                using (new ModalDriver(box =>
+                {
+                    said = box.Controls.OfType<Label>().Single().Text;
+                    TestHost.Find<SimpleButton>(box, "OK").PerformClick();
+                    return true;
+                }))
+                {
+                    m_Shell.Click(entries[index], root);
+                }
+                return string.Join("|", said, Image("Vault/Servers/web01-root"), Secret(20)["checkedOutBy"]);
+            }
+
+            Assert.Equal(new[] { "Checkout", "Checkin", "Get Checkout Status" }, entries.Select(e => e.Caption));
+            Assert.Equal("|Credential_Restricted_Ok|alice", Click(0));
+            Assert.Equal("Checked out|Credential_Restricted_Ok|alice", Click(2));
+            Assert.Equal("|Credential_Restricted|", Click(1));
+            Assert.Equal("Not checked out|Credential_Restricted|", Click(2));
+            Secret(20)["checkedOutBy"] = "bob";
+            IBaseItem vault = m_Shell.GetItem("Vault");
+            m_Shell.Click(m_Shell.MenuItems(vault).Single(), vault);
+            Assert.Equal("Credential_Restricted_Other", Image("Vault/Servers/web01-root"));
+        }
     }
 }
