@@ -215,13 +215,18 @@ namespace HostShell
                 return;
             }
             m_Out.WriteLine(ShowPage(page, item, false) ? "stored:" : "cancelled");
-            m_Out.WriteLine(DataAccessor.PropertiesGetAllByType(page.RolePropertiesId).FirstOrDefault(p => p.ItemId == (item?.ItemId ?? Guid.Empty))?.XmlData);
+            m_Out.WriteLine(StoredData(page, item)?.XmlData);
+        }
+
+        private static PropertiesItemData StoredData(INodeRoleProperties page, IBaseItem item)
+        {
+            return DataAccessor.PropertiesGetAllByType(page.RolePropertiesId).FirstOrDefault(p => p.ItemId == (item?.ItemId ?? Guid.Empty));
         }
 
         /// <summary>The page's stored data for the item (or the environment settings), else its default object.</summary>
         public object LoadPageProperties(INodeRoleProperties page, IBaseItem item)
         {
-            PropertiesItemData data = DataAccessor.PropertiesGetAllByType(page.RolePropertiesId).FirstOrDefault(p => p.ItemId == (item?.ItemId ?? Guid.Empty));
+            PropertiesItemData data = StoredData(page, item);
             return data == null ? page.PropertyDataObject : SerializerFunctions.GetObjectFromXmlString(page.PropertyDataObject.GetType(), data.XmlData);
         }
 
