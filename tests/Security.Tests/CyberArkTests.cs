@@ -7,6 +7,7 @@ using CloudAdminAPI.Access;
 using CloudAdminAPI.DataObjects;
 using CloudAdminCommon.Access;
 using CloudAdminCommon.Dialogs;
+using CloudAdminCommon.Helper;
 using DevExpress.XtraEditors;
 using HostShell;
 using Newtonsoft.Json.Linq;
@@ -146,6 +147,24 @@ namespace Security.Tests
 
             Assert.False(CyberArkCacheAccessor.IsAuthenticated);
             Assert.Contains(MessagesAccessor.Messages.Items, m => m.Type == MessageTypes.Error && m.Title == "CyberArk logon failed" && m.Text == "Forbidden");
+        }
+
+        [Fact]
+        public void FailedLogon_SyncAndSilentSyncLeaveTheFolder_SilentSyncReturnsMinus100()
+        {
+            Settings();
+            BaseItem folder = SyncFolder("Vault", new CyberArkCredSyncProperties() { DeleteOption = SyncOptions.SyncDeleteOptions.DeleteRemoved });
+            m_Shell.Sync(folder);
+            Guid wrong = m_Shell.AddCredential("wrong", "Logons", "vaultadmin", "wrong", string.Empty).ItemId;
+            m_Shell.StorePageProperties(m_Shell.GetPage("EnvironmentSettings_CyberArkAccess"), null, new CyberArkAccessSettings() { CredentialsId = wrong });
+
+            using (new ModalDriver(form => form.Text == "Information" && Click(form, "No")))
+            {
+                m_Shell.Sync(folder);
+                Assert.Equal(-100, m_Shell.SyncSilent("CyberArk", folder.ItemId));
+            }
+
+            Assert.Equal(new[] { "db-admin", "sql-service", "web-root" }, Items(folder).Select(i => i.Text));
         }
 
         [Fact]

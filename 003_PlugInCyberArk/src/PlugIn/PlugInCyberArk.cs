@@ -137,13 +137,16 @@ namespace PlugInCyberArk.PlugIn
                 CyberArkCredSyncProperties file = (CyberArkCredSyncProperties)CommonHelper.Helper.SerializerFunctions.GetObjectFromXmlString(typeof(CyberArkCredSyncProperties), props.XmlData);
                 CyberArkApiHelper helper = new CyberArkApiHelper(parentWin);
                 helper.LogonCyberArk();
-                helper.SyncCyberArkCreds(id, file);
+                if (CloudAdminCommon.Access.CyberArkCacheAccessor.IsAuthenticated)
+                {
+                    helper.SyncCyberArkCreds(id, file);
+                }
             }
         }
 
         /// <summary>
         /// Return codes: 1 means success (or the all-folders pass ran), -71 means the folder has no
-        /// CyberArk sync properties, -100 means the sync reported failure, and -1 means the type is
+        /// CyberArk sync properties, -100 means the logon or the sync failed, and -1 means the type is
         /// not supported.
         /// </summary>
         public int SyncSilent(string type, Guid id, Dictionary<string, string> commands, List<Guid> excludeIds)
@@ -170,6 +173,10 @@ namespace PlugInCyberArk.PlugIn
             }
             CyberArkApiHelper helper = new CyberArkApiHelper(null);
             helper.LogonCyberArk();
+            if (!CloudAdminCommon.Access.CyberArkCacheAccessor.IsAuthenticated)
+            {
+                return -100;
+            }
             return helper.SyncCyberArkCreds(folder.ItemId, syncProperties) ? 1 : -100;
         }
 
