@@ -156,6 +156,7 @@ namespace PlugInZendedex.Controls
                 // value of any other type falls back to default properties.
                 m_OrgProperties = value is ZendedexSyncProperties ? (ZendedexSyncProperties)((ZendedexSyncProperties)value).Clone() : new ZendedexSyncProperties();
 
+                m_Properties = null;
                 SetProperties(m_OrgProperties);
             }
         }
@@ -209,13 +210,14 @@ namespace PlugInZendedex.Controls
         }
 
         /// <summary>
-        /// Copies the editor values into m_Properties, creating it on first use.
+        /// Copies the editor values into m_Properties, creating it on first use as a copy of the
+        /// properties set last, so that values without an editor, such as LastSync, are kept.
         /// </summary>
         private void GetProperties()
         {
             if (m_Properties == null)
             {
-                m_Properties = new ZendedexSyncProperties();
+                m_Properties = m_OrgProperties != null ? (ZendedexSyncProperties)m_OrgProperties.Clone() : new ZendedexSyncProperties();
             }
 
             // EditValue holds an IBaseItem after a pick in the popup, or a Guid after
