@@ -55,8 +55,9 @@ namespace PlugInZendedex.Controls
         {
             get
             {
-                // Each read copies the controls into m_Properties. It is created on the first read
-                // and reused after, so every caller gets the same instance.
+                // Each read copies the controls into m_Properties. It is created on the first read,
+                // as a copy of the settings set last, and reused after, so every caller gets the same
+                // instance.
                 ReadValues();
                 return m_Properties;
             }
@@ -72,6 +73,7 @@ namespace PlugInZendedex.Controls
                 {
                     m_OrgProperties = new ZendedexSettings();
                 }
+                m_Properties = null;
                 SetValues(m_OrgProperties);
             }
         }
@@ -127,7 +129,7 @@ namespace PlugInZendedex.Controls
         {
             if (m_Properties == null)
             {
-                m_Properties = new ZendedexSettings();
+                m_Properties = m_OrgProperties != null ? (ZendedexSettings)m_OrgProperties.Clone() : new ZendedexSettings();
             }
 
             // Api-Method
