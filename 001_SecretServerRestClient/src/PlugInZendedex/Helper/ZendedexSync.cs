@@ -570,7 +570,7 @@ namespace PlugInZendedex.Helper
             }
             else
             {
-                bind = new BasicHttpBinding();
+                bind = m_Props.AuthType == (int)ZendedexAuthTypes.Windows ? new BasicHttpBinding(BasicHttpSecurityMode.TransportCredentialOnly) : new BasicHttpBinding();
             }
 
             if (m_Props.AuthType == (int)ZendedexAuthTypes.Windows)
@@ -762,13 +762,14 @@ namespace PlugInZendedex.Helper
                 // error text also mentions a token is still treated as a checkout case.
                 if ( rc.SecretError != null && rc.SecretError.ErrorCode.ToLower() == "checkout")
                 {
-                    if ( rc.SecretError.ErrorMessage.ToLower().Contains("currently checked out"))
+                    if ( checkout || rc.SecretError.ErrorMessage.ToLower().Contains("currently checked out"))
                     {
                         return rc;
                     }
                     // A "checkout" secret error means the secret must be checked out first, so the
-                    // call repeats with the CHECKOUT code set; a message saying it is already
-                    // checked out is returned as is instead, since retrying cannot succeed.
+                    // call repeats once with the CHECKOUT code set; an error to a call that already
+                    // checked out, or a message saying it is already checked out, is returned as is
+                    // instead, since retrying cannot succeed.
                     return GetSecret(id, loadSettingsAndPermissions, true, connectReason );
                 } else if ( rc.Errors[0].ToLower().Contains("token"))
                 {
