@@ -42,6 +42,7 @@ namespace PlugInCyberArk.Dialogs
         private bool SecondChallengeRun = false;
         private Mechanism m_SecondRunMechanism;
         private TextEdit m_SecondRunTextEdit;
+        private int m_SecondRunRow;
         private System.Windows.Forms.Timer m_Timer;
 
         /// <summary>
@@ -230,7 +231,7 @@ namespace PlugInCyberArk.Dialogs
             // After a PIN-capable out-of-band step has started, Continue sends that PIN instead of
             // resending all answers.
             if (SecondChallengeRun)
-                AnswerChallengeRound2(1);
+                AnswerChallengeRound2(m_SecondRunRow);
             else
                 AnswerChallenges();
         }
@@ -321,18 +322,20 @@ namespace PlugInCyberArk.Dialogs
                 // mechanism that asked for a PIN.
                 m_SecondRunMechanism = mechanism;
                 m_SecondRunTextEdit = tb;
+                m_SecondRunRow = row - 2;
                 tablePanel1.SetCell(tb, row, 1);
                 tb.Focus();
                 SecondChallengeRun = true;
-                // This is the only place Continue is re-enabled. After the plain answers succeed,
-                // it stays disabled.
+                // This is the only place Continue is re-enabled. Plain answers that end the login
+                // close the dialog; otherwise it stays disabled after them.
                 buttonContinue.Enabled = true;//enable second run
             }
         }
 
         /// <summary>
-        /// Sends one request per challenge, one after another, in list order. The mechanism that
-        /// started out-of-band is the one the timer polls.
+        /// Sends one request per challenge, one after another, in list order; a mechanism picked from
+        /// a list sends one only when it starts out-of-band. The mechanism that started out-of-band is
+        /// the one the timer polls.
         /// </summary>
         private void AnswerChallenges()
         {
@@ -358,6 +361,10 @@ namespace PlugInCyberArk.Dialogs
                             action = "StartOOB";
                             m = mechanisms[comboChallengeID];
                             request.AddParameter("application/json", "{\"TenantID\":\"" + EnvSettings.TenantId + "\",\"MechanismId\":\"" + m.MechanismId + "\",\"Action\":\"" + action + "\",\"SessionId\":\"" + m_SessionToken + "\"}", ParameterType.RequestBody);
+                        }
+                        else
+                        {
+                            continue;
                         }
                     }
                     else
@@ -389,6 +396,14 @@ namespace PlugInCyberArk.Dialogs
                         if (action.Equals("Answer"))
                         {
                             UpdateChallengeRow_Success(i);
+                            if (response.Data?.Result?.Summary == "LoginSuccess")
+                            {
+                                AdvancedLoginPollRoot wrapper = JsonConvert.DeserializeObject<AdvancedLoginPollRoot>(response.Content);
+                                m_SessionToken = wrapper.Result.Token;
+                                this.DialogResult = DialogResult.OK;
+                                this.Close();
+                                return;
+                            }
                         }
                         else if (action.Equals("StartOOB"))
                         {
