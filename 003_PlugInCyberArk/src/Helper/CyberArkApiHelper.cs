@@ -1324,7 +1324,7 @@ namespace PlugInCyberArk.Helper
 				using (Process process = new Process())
 				{
 					process.StartInfo.FileName = "mstsc.exe";
-					process.StartInfo.Arguments = rdpProps.rdpFileName;
+					process.StartInfo.Arguments = "\"" + rdpProps.rdpFileName + "\"";
 					process.Start();
 				}
 				return;
@@ -1356,7 +1356,7 @@ namespace PlugInCyberArk.Helper
 					using (Process process2 = new Process())
 					{
 						process2.StartInfo.FileName = "mstsc.exe";
-						process2.StartInfo.Arguments = rdpFilename;
+						process2.StartInfo.Arguments = "\"" + rdpFilename + "\"";
 						process2.Start();
 					}
 				}
@@ -1570,7 +1570,7 @@ namespace PlugInCyberArk.Helper
 				else
 				{
 					puttyDestination = puttyDestination.ToLower().Replace("<vaultusername>", CyberArkCacheAccessor.CustomUserName);
-					puttyDestination = puttyDestination.ToLower().Replace("@<vaultdomain>", vCCUser.GetUserIdentity().Domain);
+					puttyDestination = puttyDestination.ToLower().Replace("@<vaultdomain>", (string.IsNullOrEmpty(vCCUser.GetUserIdentity().Domain) ? string.Empty : ("@" + vCCUser.GetUserIdentity().Domain)));
 				}
 				if (puttyDestination.ToLower().Contains("<cyberarkaccount>") || puttyDestination.ToLower().Contains("<cyberarkaddress>"))
 				{
