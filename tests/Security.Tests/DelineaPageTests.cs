@@ -41,7 +41,7 @@ namespace Security.Tests
             var shell = TestHost.NewShell();
             INodeRoleProperties page = shell.GetPage("ZendedexSettingsControl");
             Assert.Equal(ZendedexSettings.ApiTypes.SOAP, SecretServerConfigDataAccessor.ZendedexSettings.ApiType);
-            shell.StorePageProperties(page, null, new ZendedexSettings() { TakeRecords = 1000, DefaultCheckOutReason = "audit", ExtractDataFromName = true });
+            shell.StorePageProperties(page, null, new ZendedexSettings() { TakeRecords = 1000, DefaultCheckOutReason = "audit", ExtractDataFromName = true, AutoCheckout = false, NoAutoCheckin = false });
             string shown = null;
 
             shell.PageShown += (form, control) =>
@@ -62,6 +62,7 @@ namespace Security.Tests
             Assert.Equal(30000, settings.MaxMessageSize);
             Assert.False(settings.SetLocalLogin);
             Assert.Equal(1000, settings.TakeRecords);
+            Assert.Equal((false, false), (settings.AutoCheckout, settings.NoAutoCheckin));
         }
 
         [Fact]
@@ -74,7 +75,7 @@ namespace Security.Tests
             shell.StorePageProperties(page, folder, new ZendedexSyncProperties()
             {
                 Webservice = "http://127.0.0.1:1/SecretServer", CredentialsId = logon.ItemId, AuthType = 2, SyncType = 0,
-                ContentType = 1, DeleteOption = SyncOptions.SyncDeleteOptions.DeleteRemoved, FlatSync = true,
+                ContentType = 1, DeleteOption = SyncOptions.SyncDeleteOptions.DeleteRemoved, FlatSync = true, LastSync = new System.DateTime(2026, 12, 1), Organization = "corp",
             });
             string shown = null, refusal = null, commandLine = null;
 
@@ -118,6 +119,7 @@ namespace Security.Tests
             var stored = (ZendedexSyncProperties)shell.LoadPageProperties(page, folder);
             Assert.Equal("http://127.0.0.1:2/SecretServer|0|True|2|2|DoNotDelete|False|" + logon.ItemId,
                 string.Join("|", stored.Webservice, stored.AuthType, stored.AskForOTP, stored.SyncType, stored.ContentType, stored.DeleteOption, stored.FlatSync, stored.CredentialsId));
+            Assert.Equal((new System.DateTime(2026, 12, 1), "corp"), (stored.LastSync, stored.Organization));
         }
 
         [Fact]
