@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using CloudAdminAPI.DataObjects;
 using CloudAdminCommon.Access;
 using CloudAdminCommon.Helper;
+using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
 using PlugInCyberArk.DataObjects;
 using PlugInCyberArk.Dialogs;
 using PlugInCyberArk.Helper;
@@ -88,24 +90,57 @@ namespace Security.Tests
             Assert.Equal(keyFile, CyberArkConfigDataAccessor.CyberArkSSHKeyList[connection.BaseItem.ItemId].ppkFilename);
         }
 
-        [Fact]
-        public void ChallengeForm_TextAnswerAndOutOfBandPoll_GiveTheToken()
+        /// <summary>Starts the identity tenant's login of USER and shows its challenges, which ANSWER answers as the user would.</summary>
+        private (DialogResult, string) ShowChallenges(string user, string password, Func<Form, bool> answer)
         {
-            var credentials = StandardItemHelper.GetCredentials(m_Shell.AddCredential("idp", m_Shell.AddFolder("Logons", null).Text, "idpuser@corp.example", "Id-Pass1", string.Empty).ItemId);
+            var credentials = StandardItemHelper.GetCredentials(m_Shell.AddCredential("idp", m_Shell.AddFolder("Logons", null).Text, user, password, string.Empty).ItemId);
             RestRequest request = new RestRequest(m_Server.BaseUrl + "/Security/StartAuthentication", Method.Post);
-            request.AddParameter("application/json", "{\"TenantID\":\"corp\", \"Version\":\"1.0\", \"User\":\"idpuser@corp.example\"}", ParameterType.RequestBody);
+            request.AddParameter("application/json", "{\"TenantID\":\"corp\", \"Version\":\"1.0\", \"User\":\"" + user + "\"}", ParameterType.RequestBody);
             IdentityLoginResult login = new RestClient().Execute<IdentityLoginResult>(request).Data;
 
             using (ChallengeForm form = new ChallengeForm(new CyberArkEnvSettings() { TenantId = "corp" }, m_Server.BaseUrl, credentials))
             {
                 form.GetChallenges(credentials, login);
-                using (new ModalDriver(f => f == form && Click(f)))
+                using (new ModalDriver(f => f == form && answer(f)))
                 {
-                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                    return (form.ShowDialog(), form.Token);
                 }
-                Assert.Equal("idpuser@corp.example", (string)m_Server.Data["cyberArk"]["sessions"][form.Token]);
             }
+        }
+
+        [Fact]
+        public void ChallengeForm_TextAnswerAndOutOfBandPoll_GiveTheToken()
+        {
+            (DialogResult result, string token) = ShowChallenges("idpuser@corp.example", "Id-Pass1", Click);
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("idpuser@corp.example", (string)m_Server.Data["cyberArk"]["sessions"][token]);
             Assert.Equal(new[] { "Answer", "StartOOB", "Poll", "Poll" }, m_Server.Requests.Skip(1).Select(r => r.Split('"').SkipWhile(p => p != "Action").ElementAt(2)));
+        }
+
+        [Theory]
+        [InlineData("{ MechanismId: 'up-2', Name: 'UP', PromptSelectMech: 'Password', AnswerType: 'Text', answer: 'Solo-Pass1' }", null)]
+        [InlineData("{ MechanismId: 'sms-2', Name: 'SMS', PromptSelectMech: 'Text message', AnswerType: 'StartTextOob', answer: '118822' }", "118822")]
+        public void ChallengeForm_OneChallenge_TheStoredPasswordOrThePinAfterTheOutOfBandStart_GiveTheToken(string mechanism, string pin)
+        {
+            ((JArray)m_Server.Data["cyberArk"]["identity"]["users"]).Add(JObject.Parse("{ user: 'solo@corp.example', challenges: [ { Mechanisms: [ " + mechanism + " ] } ] }"));
+
+            (DialogResult result, string token) = ShowChallenges("solo@corp.example", "Solo-Pass1", form =>
+            {
+                Click(form);
+                if (pin != null)
+                {
+                    form.Controls[0].Controls.OfType<TextEdit>().Single().Text = pin;
+                    Click(form);
+                }
+                // A dialog still open here would wait for ever: it is cancelled.
+                if (form.DialogResult == DialogResult.None)
+                    form.DialogResult = DialogResult.Cancel;
+                return true;
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("solo@corp.example", (string)m_Server.Data["cyberArk"]["sessions"][token]);
         }
 
         private static bool Click(Form form)
