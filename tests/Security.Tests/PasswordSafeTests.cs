@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Security.Tests
 {
-    /// <summary>P1-P3 through the shell against the Password Safe part of the stand-in server.</summary>
+    /// <summary>Folder sync, connect and logout through the shell against the Password Safe part of the stand-in server.</summary>
     public sealed class PasswordSafeTests : IDisposable
     {
         private const string Data = @"{ passwordSafe: { databases: [ { name: 'Vault',
