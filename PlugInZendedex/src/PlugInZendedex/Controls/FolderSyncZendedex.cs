@@ -168,7 +168,7 @@ namespace PlugInZendedex.Controls
             // check if the user is allowed to use this feauture
             if (!DataAccessor.SecurityItemIsAllowedForIdent(SecurityIdents.CredSyncChooseType))
             {
-                props.SyncType = 1;
+                props.SyncType = (int)SyncTypes.ExistingCredsSynced;
             }
 
             comboBoxEditType.SelectedIndex = props.SyncType;
@@ -180,7 +180,7 @@ namespace PlugInZendedex.Controls
             comboBoxEditContentToSync.SelectedIndex = props.ContentType;
 
             checkEditFlat.Checked = props.FlatSync;
-            checkEdit2FA.Checked = (bool)props.AskForOTP;
+            checkEdit2FA.Checked = props.AskForOTP;
 
             // The folder button shows only a count, for example "3 folders" for three keys. The
             // ids themselves are kept in m_SyncFolderIds.
@@ -228,8 +228,7 @@ namespace PlugInZendedex.Controls
             }
             else if (popupContainerEditCreds.EditValue != null && popupContainerEditCreds.EditValue is Guid)
             {
-                Guid id = (Guid)popupContainerEditCreds.EditValue;
-                m_Properties.CredentialsId = id;
+                m_Properties.CredentialsId = (Guid)popupContainerEditCreds.EditValue;
             }
             else
             {
@@ -241,7 +240,7 @@ namespace PlugInZendedex.Controls
             // check if the user is allowed to use this feauture
             if (!DataAccessor.SecurityItemIsAllowedForIdent(SecurityIdents.CredSyncChooseType))
             {
-                m_Properties.SyncType = 1;
+                m_Properties.SyncType = (int)SyncTypes.ExistingCredsSynced;
             }
             else
             {
@@ -264,9 +263,9 @@ namespace PlugInZendedex.Controls
 
         private void CustomizeControls()
         {
-            // With auth index 1 the credential picker is disabled, so no stored login is chosen
+            // With Windows auth the credential picker is disabled, so no stored login is chosen
             // for that method.
-            bool radiusAuth = comboBoxEditAuthType.SelectedIndex == 1;
+            bool windowsAuth = comboBoxEditAuthType.SelectedIndex == (int)ZendedexAuthTypes.Windows;
 
             labelWebService.Enabled = !m_ReadOnly;
             textEditWebService.ReadOnly = m_ReadOnly;
@@ -280,12 +279,12 @@ namespace PlugInZendedex.Controls
             comboBoxEditType.Enabled = !m_ReadOnly && DataAccessor.SecurityItemIsAllowedForIdent(SecurityIdents.CredSyncChooseType);
             labelType.Enabled = !m_ReadOnly;
 
-            labelCredentials.Enabled = !m_ReadOnly && !radiusAuth;
-            popupContainerEditCreds.Enabled = !m_ReadOnly && !radiusAuth;
+            labelCredentials.Enabled = !m_ReadOnly && !windowsAuth;
+            popupContainerEditCreds.Enabled = !m_ReadOnly && !windowsAuth;
 
             checkEditFlat.Enabled = !m_ReadOnly;
-            // The OTP prompt can be set only for auth index 0.
-            checkEdit2FA.Enabled = !m_ReadOnly && comboBoxEditAuthType.SelectedIndex == 0;
+            // The OTP prompt can be set only for user name and password auth.
+            checkEdit2FA.Enabled = !m_ReadOnly && comboBoxEditAuthType.SelectedIndex == (int)ZendedexAuthTypes.Database;
 
             comboBoxEditDeleteObjects.Enabled = !m_ReadOnly;
             labelDeleteObjects.Enabled = !m_ReadOnly;
