@@ -153,17 +153,17 @@ namespace PlugInDelinea
         {
             if (props.PropertiesId == BaseIds.NodeRolePropertyIds.Sync_CredFolder_Delinea)
             {
-                ZendedexSyncProperties file = (ZendedexSyncProperties)CommonHelper.Helper.SerializerFunctions.GetObjectFromXmlString(typeof(ZendedexSyncProperties), props.XmlData);
+                ZendedexSyncProperties syncProperties = (ZendedexSyncProperties)CommonHelper.Helper.SerializerFunctions.GetObjectFromXmlString(typeof(ZendedexSyncProperties), props.XmlData);
                 if (CloudAdminCommon.Access.SecretServerConfigDataAccessor.ZendedexSettings.ApiType == ZendedexSettings.ApiTypes.SOAP)
                 {
                     using (ZendedexSync sync = new ZendedexSync())
                     {
-                        sync.SyncZendedex(parentWin, id, file, showMessage);
+                        sync.SyncZendedex(parentWin, id, syncProperties, showMessage);
                     }
                 }
                 else
                 {
-                    using (SecretServerSync sync = new SecretServerSync(null, file))
+                    using (SecretServerSync sync = new SecretServerSync(null, syncProperties))
                     {
                         // Task.Run moves the await onto a pool thread, so the sync finishes before
                         // this call returns and before the instance is disposed.
@@ -225,11 +225,11 @@ namespace PlugInDelinea
                 }
                 else
                 {
-                    using (SecretServerSync sss = new SecretServerSync(null, zendedexSyncProperties))
+                    using (SecretServerSync sync = new SecretServerSync(null, zendedexSyncProperties))
                     {
                         // Calling .Result blocks this thread until the REST sync finishes; Task.Run
                         // keeps the sync's continuations off this (UI) thread.
-                        var syncResult = Task.Run(async () => await sss.SyncSecretServer(folder.ItemId)).Result;
+                        var syncResult = Task.Run(async () => await sync.SyncSecretServer(folder.ItemId)).Result;
                         if (syncResult)
                         {
                             return 1;

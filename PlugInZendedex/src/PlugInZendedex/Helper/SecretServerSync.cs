@@ -682,7 +682,7 @@ namespace PlugInZendedex.Helper
             else
             {
                 
-                FolderModel folder = await GetFoldersServiceClient().GetAsync(true, null, null, Convert.ToInt32(parentFolderId));
+                FolderModel folder = await GetFoldersServiceClient().GetAsync(true, null, null, parentFolderId);
 
                 if (folder != null)
                 {

@@ -70,9 +70,9 @@ namespace PlugInZendedex.Helper
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                List<CredSyncParameter> m_ZendedexSource = new List<CredSyncParameter>();
+                List<CredSyncParameter> zendedexSource = new List<CredSyncParameter>();
 
-                if (!CreateZendedexSourceStructureList(owner, props, ref m_ZendedexSource))
+                if (!CreateZendedexSourceStructureList(owner, props, ref zendedexSource))
                 {
                     return false;
                 }
@@ -92,7 +92,7 @@ namespace PlugInZendedex.Helper
                 // catch.
                 DataAccessor.StartTransaction();
                 Dictionary<Guid, string> pwdDict = null;
-                CredSyncHelper.SyncSubObjects(owner, node, m_ZendedexSource, syncOptions, CredSyncColumns.GetSyncColumns(), ref pwdDict, "Delinea", showMessage);
+                CredSyncHelper.SyncSubObjects(owner, node, zendedexSource, syncOptions, CredSyncColumns.GetSyncColumns(), ref pwdDict, "Delinea", showMessage);
                 DataAccessor.EndTransaction(true);
 
                 // LastSync is stored in UTC and saved to the node only after a successful commit,
