@@ -114,8 +114,8 @@ namespace PlugInPasswordSafe
 		{
 			if (props.PropertiesId == BaseIds.NodeRolePropertyIds.Sync_CredFolder_PasswordSafe)
 			{
-				PasswordSafeSyncProperties file = (PasswordSafeSyncProperties)CommonHelper.Helper.SerializerFunctions.GetObjectFromXmlString(typeof(PasswordSafeSyncProperties), props.XmlData);
-				Task.Run(async () => await PasswordSafeSync.SyncPasswordSafe(parentWin, id, file, showMessage)).Wait();
+				PasswordSafeSyncProperties syncProperties = (PasswordSafeSyncProperties)CommonHelper.Helper.SerializerFunctions.GetObjectFromXmlString(typeof(PasswordSafeSyncProperties), props.XmlData);
+				Task.Run(async () => await PasswordSafeSync.SyncPasswordSafe(parentWin, id, syncProperties, showMessage)).Wait();
 			}
 		}
 

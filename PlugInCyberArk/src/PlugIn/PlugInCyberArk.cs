@@ -134,12 +134,12 @@ namespace PlugInCyberArk.PlugIn
         {
             if (props.PropertiesId == BaseIds.NodeRolePropertyIds.Sync_CredFolder_CyberArk)
             {
-                CyberArkCredSyncProperties file = (CyberArkCredSyncProperties)CommonHelper.Helper.SerializerFunctions.GetObjectFromXmlString(typeof(CyberArkCredSyncProperties), props.XmlData);
+                CyberArkCredSyncProperties syncProperties = (CyberArkCredSyncProperties)CommonHelper.Helper.SerializerFunctions.GetObjectFromXmlString(typeof(CyberArkCredSyncProperties), props.XmlData);
                 CyberArkApiHelper helper = new CyberArkApiHelper(parentWin);
                 helper.LogonCyberArk();
                 if (CloudAdminCommon.Access.CyberArkCacheAccessor.IsAuthenticated)
                 {
-                    helper.SyncCyberArkCreds(id, file);
+                    helper.SyncCyberArkCreds(id, syncProperties);
                 }
             }
         }
