@@ -59,9 +59,9 @@ namespace PlugInPasswordSafe.Helper
 				SyncOptions options = new SyncOptions();
 				options.DeleteOption = props.DeleteOption;
 				options.ImportOnly = false;
-				// Any SyncType other than 0 lets credentials be resolved externally on demand,
+				// Any SyncType other than SubObjects lets credentials be resolved externally on demand,
 				// matching the blanked user fields built in GetPasswords.
-				options.ResolveCredExternal = props.SyncType != 0;
+				options.ResolveCredExternal = props.SyncType != (int)SyncTypes.SubObjects;
                 IBaseItem startItem = DataAccessor.BaseItemGet(startItemId);
 				// Everything from here to EndTransaction(true) must succeed together; the catch
 				// ends the same transaction with false.
@@ -358,9 +358,9 @@ namespace PlugInPasswordSafe.Helper
 								}
 							}
 						}
-						// SyncType other than 0 keeps only name and description; credentials are
+						// SyncType other than SubObjects keeps only name and description; credentials are
 						// fetched later through GetCredentialsFromPasswordSafe.
-						if (props.SyncType != 0)
+						if (props.SyncType != (int)SyncTypes.SubObjects)
 						{
 							// SyncOnly
 							param.Password = vSecureIT2.SetClearTextPassword(string.Empty);
