@@ -344,22 +344,21 @@ namespace PlugInCyberArk.Dialogs
                 string action = string.Empty;
 
                 Mechanism m = null;
-                int comboChallengeID = 0;
+                int mechanismIndex = 0;
                 for (int i = 0; i < m_Challenges.Count; i++)
                 {
-                    var challenge = m_Challenges[i];
                     RestRequest request = new RestRequest(m_SecurityAdvancedAuth, Method.Post);
 
                     if (ChallengeControls[i] is ComboBoxEdit)
                     {
                         var combo = (ComboBoxEdit)ChallengeControls[i];
-                        comboChallengeID = combo.SelectedIndex;
+                        mechanismIndex = combo.SelectedIndex;
                         var mechanisms = (List<Mechanism>)combo.Tag;
                         
-                        if (mechanisms[comboChallengeID].AnswerType.Equals("StartTextOob"))
+                        if (mechanisms[mechanismIndex].AnswerType.Equals("StartTextOob"))
                         {
                             action = "StartOOB";
-                            m = mechanisms[comboChallengeID];
+                            m = mechanisms[mechanismIndex];
                             request.AddParameter("application/json", "{\"TenantID\":\"" + EnvSettings.TenantId + "\",\"MechanismId\":\"" + m.MechanismId + "\",\"Action\":\"" + action + "\",\"SessionId\":\"" + m_SessionToken + "\"}", ParameterType.RequestBody);
                         }
                         else

@@ -1520,7 +1520,7 @@ namespace PlugInCyberArk.Helper
 				puttyDestination = puttyDestination.ToLower().Replace("<cyberarktarget>", connParams.ConnectionProperties.Destination);
 				if (puttyDestination.ToLower().IndexOf("<psmpaddress>") > -1)
 				{
-					string newElement = this.GetPSMPAddress(connProps, connParams.ConnectionProperties.Destination);
+					string psmpAddress = this.GetPSMPAddress(connProps, connParams.ConnectionProperties.Destination);
 					if (CyberArkConfigDataAccessor.CyberArkEnvSettings.ResolveIPForPSMPAddress)
 					{
 						if (ConfigDataAccessor.ActiveSyncLogging)
@@ -1528,17 +1528,17 @@ namespace PlugInCyberArk.Helper
 							MessagesAccessor.Messages.AddMessage(null, MessageTypes.Normal, string.Empty, "psmpaddress - Try to get IP for DNS Name", false);
 						}
 						IPAddress ip;
-						if (!IPAddress.TryParse(newElement, out ip))
+						if (!IPAddress.TryParse(psmpAddress, out ip))
 						{
 							try
 							{
-								IPHostEntry ipHostInfo = Dns.GetHostEntry(newElement);
+								IPHostEntry ipHostInfo = Dns.GetHostEntry(psmpAddress);
 								if (ipHostInfo.AddressList.Length != 0)
 								{
-									newElement = ipHostInfo.AddressList[0].ToString();
+									psmpAddress = ipHostInfo.AddressList[0].ToString();
 									if (ConfigDataAccessor.ActiveSyncLogging)
 									{
-										MessagesAccessor.Messages.AddMessage(null, MessageTypes.Normal, string.Empty, "psmpaddress - IP " + newElement + " returned for dns name", false);
+										MessagesAccessor.Messages.AddMessage(null, MessageTypes.Normal, string.Empty, "psmpaddress - IP " + psmpAddress + " returned for dns name", false);
 									}
 								}
 								else if (ConfigDataAccessor.ActiveSyncLogging)
@@ -1559,7 +1559,7 @@ namespace PlugInCyberArk.Helper
 							MessagesAccessor.Messages.AddMessage(null, MessageTypes.Normal, string.Empty, "psmpaddress - Destination is already valid IP", false);
 						}
 					}
-					puttyDestination = puttyDestination.ToLower().Replace("<psmpaddress>", newElement);
+					puttyDestination = puttyDestination.ToLower().Replace("<psmpaddress>", psmpAddress);
 				}
 				if (!Guid.Empty.Equals(CyberArkConfigDataAccessor.CyberArkAccessSettings.CredentialsId))
 				{
