@@ -1,5 +1,5 @@
 // The message contracts of the SOAP service reference that SSWebServiceSoap names and
-// CloudSecretServer_v16.cs does not hold: the wrapped requests and responses of the operations
+// CloudSecretServer_Requests.cs does not hold: the wrapped requests and responses of the operations
 // whose parameters or results svcutil wrote as messages.
 namespace PlugInZendedex.CloudSecretServer {
     
