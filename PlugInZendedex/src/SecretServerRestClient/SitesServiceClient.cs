@@ -17,10 +17,10 @@ namespace SecretServerRestClient
   [GeneratedCode("NSwag", "14.2.0.0 (NJsonSchema v11.1.0.0 (Newtonsoft.Json v13.0.0.0))")]
   public class SitesServiceClient
   {
-    private static Lazy<JsonSerializerSettings> _settings = new Lazy<JsonSerializerSettings>((Func<JsonSerializerSettings>) (() =>
+    private static Lazy<JsonSerializerSettings> _settings = new Lazy<JsonSerializerSettings>(() =>
     {
       return SitesServiceClient.CreateSerializerSettings();
-    }), true);
+    }, true);
     private string _baseUrl;
     private HttpClient _httpClient;
     private JsonSerializerSettings _instanceSettings;
@@ -62,8 +62,7 @@ namespace SecretServerRestClient
       bool? includeInactive,
       CancellationToken cancellationToken)
     {
-      SitesServiceClient sitesServiceClient = this;
-      HttpClient client_ = sitesServiceClient._httpClient;
+      HttpClient client_ = this._httpClient;
       bool disposeClient_ = false;
       try
       {
@@ -72,15 +71,15 @@ namespace SecretServerRestClient
         {
           request_.Method = HttpMethod.Get;
           request_.Headers.Accept.Add(MediaTypeWithQualityHeaderValue.Parse("application/json"));
-          StringBuilder o = new StringBuilder();
-          if (!string.IsNullOrEmpty(sitesServiceClient._baseUrl))
-            o.Append(sitesServiceClient._baseUrl);
-          o.Append("v1/sites");
-          o.Append('?');
+          StringBuilder urlBuilder_ = new StringBuilder();
+          if (!string.IsNullOrEmpty(this._baseUrl))
+            urlBuilder_.Append(this._baseUrl);
+          urlBuilder_.Append("v1/sites");
+          urlBuilder_.Append('?');
           if (includeInactive.HasValue)
-            o.Append(Uri.EscapeDataString(nameof (includeInactive))).Append('=').Append(Uri.EscapeDataString(sitesServiceClient.ConvertToString((object) includeInactive, System.Globalization.CultureInfo.InvariantCulture))).Append('&');
-          --o.Length;
-          string uri_ = o.ToString();
+            urlBuilder_.Append(Uri.EscapeDataString(nameof (includeInactive))).Append('=').Append(Uri.EscapeDataString(this.ConvertToString(includeInactive, System.Globalization.CultureInfo.InvariantCulture))).Append('&');
+          --urlBuilder_.Length;
+          string uri_ = urlBuilder_.ToString();
           request_.RequestUri = new Uri(uri_, UriKind.RelativeOrAbsolute);
           HttpResponseMessage response_ = await client_.SendAsync(request_, HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
           bool disposeResponse_ = true;
@@ -95,46 +94,44 @@ namespace SecretServerRestClient
                 headers_[keyValuePair.Key] = keyValuePair.Value;
             }
             int status_ = (int) response_.StatusCode;
-            string text;
             if (status_ == 200)
             {
-              SitesServiceClient.ObjectResponseResult<ICollection<SiteModel>> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<ICollection<SiteModel>>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              SitesServiceClient.ObjectResponseResult<ICollection<SiteModel>> objectResponseResult = await this.ReadObjectResponseAsync<ICollection<SiteModel>>(response_, headers_, cancellationToken).ConfigureAwait(false);
               if (objectResponseResult.Object == null)
-                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, null);
               return objectResponseResult.Object;
             }
             if (status_ == 403)
             {
-              SitesServiceClient.ObjectResponseResult<AuthenticationFailedResponse> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<AuthenticationFailedResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
-              if ((object) objectResponseResult.Object == null)
-                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
-              throw new ApiException<AuthenticationFailedResponse>("Authentication failed", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, (Exception) null);
+              SitesServiceClient.ObjectResponseResult<AuthenticationFailedResponse> objectResponseResult = await this.ReadObjectResponseAsync<AuthenticationFailedResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              if (objectResponseResult.Object == null)
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, null);
+              throw new ApiException<AuthenticationFailedResponse>("Authentication failed", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, null);
             }
             if (status_ == 400)
             {
-              SitesServiceClient.ObjectResponseResult<BadRequestResponse> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<BadRequestResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
-              if ((object) objectResponseResult.Object == null)
-                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
-              throw new ApiException<BadRequestResponse>("Bad request", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, (Exception) null);
+              SitesServiceClient.ObjectResponseResult<BadRequestResponse> objectResponseResult = await this.ReadObjectResponseAsync<BadRequestResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              if (objectResponseResult.Object == null)
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, null);
+              throw new ApiException<BadRequestResponse>("Bad request", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, null);
             }
             if (status_ == 500)
             {
-              SitesServiceClient.ObjectResponseResult<InternalServerErrorResponse> objectResponseResult = await sitesServiceClient.ReadObjectResponseAsync<InternalServerErrorResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
-              if ((object) objectResponseResult.Object == null)
-                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, (Exception) null);
-              throw new ApiException<InternalServerErrorResponse>("Internal server error", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, (Exception) null);
+              SitesServiceClient.ObjectResponseResult<InternalServerErrorResponse> objectResponseResult = await this.ReadObjectResponseAsync<InternalServerErrorResponse>(response_, headers_, cancellationToken).ConfigureAwait(false);
+              if (objectResponseResult.Object == null)
+                throw new ApiException("Response was null which was not expected.", status_, objectResponseResult.Text, headers_, null);
+              throw new ApiException<InternalServerErrorResponse>("Internal server error", status_, objectResponseResult.Text, headers_, objectResponseResult.Object, null);
             }
-            string str;
+            string responseData_;
             if (response_.Content == null)
             {
-              str = (string) null;
+              responseData_ = null;
             }
             else
             {
-              str = await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+              responseData_ = await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
             }
-            text = str;
-            throw new ApiException("The HTTP status code of the response was not expected (" + (object) status_ + ").", status_, text, headers_, (Exception) null);
+            throw new ApiException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData_, headers_, null);
           }
           finally
           {
@@ -173,7 +170,7 @@ namespace SecretServerRestClient
         }
         catch (JsonException ex)
         {
-          throw new ApiException("Could not deserialize the response body string as " + typeof (T).FullName + ".", (int) response.StatusCode, text, headers, (Exception) ex);
+          throw new ApiException("Could not deserialize the response body string as " + typeof (T).FullName + ".", (int) response.StatusCode, text, headers, ex);
         }
       }
       else
@@ -185,9 +182,9 @@ namespace SecretServerRestClient
           {
             using (StreamReader reader = new StreamReader(stream))
             {
-              using (JsonTextReader jsonReader = new JsonTextReader((TextReader) reader))
+              using (JsonTextReader jsonReader = new JsonTextReader(reader))
               {
-                T responseObject = JsonSerializer.Create(this.JsonSerializerSettings).Deserialize<T>((JsonReader) jsonReader);
+                T responseObject = JsonSerializer.Create(this.JsonSerializerSettings).Deserialize<T>(jsonReader);
                 return new SitesServiceClient.ObjectResponseResult<T>(responseObject, string.Empty);
               }
             }
@@ -199,7 +196,7 @@ namespace SecretServerRestClient
         }
         catch (JsonException ex)
         {
-          throw new ApiException("Could not deserialize the response body stream as " + typeof (T).FullName + ".", (int) response.StatusCode, string.Empty, headers, (Exception) ex);
+          throw new ApiException("Could not deserialize the response body stream as " + typeof (T).FullName + ".", (int) response.StatusCode, string.Empty, headers, ex);
         }
       }
     }
@@ -214,15 +211,15 @@ namespace SecretServerRestClient
         if (name != null)
         {
           System.Reflection.FieldInfo declaredField = System.Reflection.IntrospectionExtensions.GetTypeInfo(value.GetType()).GetDeclaredField(name);
-          if (declaredField != null && System.Reflection.CustomAttributeExtensions.GetCustomAttribute((System.Reflection.MemberInfo) declaredField, typeof (EnumMemberAttribute)) is EnumMemberAttribute customAttribute)
+          if (declaredField != null && System.Reflection.CustomAttributeExtensions.GetCustomAttribute(declaredField, typeof (EnumMemberAttribute)) is EnumMemberAttribute customAttribute)
             return customAttribute.Value ?? name;
-          return Convert.ToString(Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()), (System.IFormatProvider) cultureInfo)) ?? string.Empty;
+          return Convert.ToString(Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()), cultureInfo)) ?? string.Empty;
         }
       }
       else
       {
         if (value is bool)
-          return Convert.ToString((bool) value, (System.IFormatProvider) cultureInfo).ToLowerInvariant();
+          return Convert.ToString((bool) value, cultureInfo).ToLowerInvariant();
         if (value is byte[])
           return Convert.ToBase64String((byte[]) value);
         if (value is string[])
@@ -236,7 +233,7 @@ namespace SecretServerRestClient
           return string.Join(",", strArray);
         }
       }
-      return Convert.ToString(value, (System.IFormatProvider) cultureInfo) ?? "";
+      return Convert.ToString(value, cultureInfo) ?? "";
     }
 
     protected struct ObjectResponseResult<T>
