@@ -252,6 +252,11 @@ namespace Security.Tests
 
             Assert.Equal("?||||Already checked out by: Bob Operator", Connect("Vault/Servers/web01-root"));
             Assert.Equal("Credential_Restricted_Other", Image("Vault/Servers/web01-root"));
+            // shown as held by another user, the state is still asked before the connect
+            Assert.Equal("?||||Already checked out by: Bob Operator", Connect("Vault/Servers/web01-root"));
+            Secret(20)["checkedOutBy"] = null;
+            Assert.Equal("!|root||root-pw|", Connect("Vault/Servers/web01-root"));
+            Assert.NotEqual("Credential_Restricted_Other", Image("Vault/Servers/web01-root"));
         }
 
         [Theory]

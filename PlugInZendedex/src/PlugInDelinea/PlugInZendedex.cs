@@ -689,11 +689,11 @@ namespace PlugInDelinea
             }
             else if (item.NodeTypeId == BaseIds.NodeTypeIds.Credential)
             {
-                // Only credentials already shown with a restricted or own-checkout image are
-                // queried. All others, including those marked Restricted_Other, return "not
-                // checked out" without contacting the server.
+                // Only credentials shown with one of the restricted images are queried. All
+                // others return "not checked out" without contacting the server.
                 if (item.ImageId != BaseIds.ImageIds.Credential_Restricted
-                    && item.ImageId != BaseIds.ImageIds.Credential_Restricted_Ok)
+                    && item.ImageId != BaseIds.ImageIds.Credential_Restricted_Ok
+                    && item.ImageId != BaseIds.ImageIds.Credential_Restricted_Other)
                 {
                     return ret;
                 }
