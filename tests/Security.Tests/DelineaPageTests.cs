@@ -120,6 +120,12 @@ namespace Security.Tests
             Assert.Equal("http://127.0.0.1:2/SecretServer|0|True|2|2|DoNotDelete|False|" + logon.ItemId,
                 string.Join("|", stored.Webservice, stored.AuthType, stored.AskForOTP, stored.SyncType, stored.ContentType, stored.DeleteOption, stored.FlatSync, stored.CredentialsId));
             Assert.Equal((new System.DateTime(2026, 12, 1), "corp"), (stored.LastSync, stored.Organization));
+            // a copy's folder selection is its own, and changing it makes the copies differ
+            var copy = (ZendedexSyncProperties)stored.Clone();
+            Assert.Equal(stored, copy);
+            copy.SyncFolderIds[3] = CheckState.Checked;
+            Assert.Empty(stored.SyncFolderIds);
+            Assert.NotEqual(stored, copy);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using CloudAdminCommon.Helper;
 using CommonHelper.Helper;
@@ -100,7 +101,7 @@ public class ZendedexSyncProperties : ICloneable
         // equal properties differ.
         return Webservice.Equals(p.Webservice) && CredentialsId.Equals(p.CredentialsId) && RadiusToken.Equals(p.RadiusToken) && Organization.Equals(p.Organization)
             && FlatSync.Equals(p.FlatSync) && DeleteOption.Equals(p.DeleteOption) && SyncType.Equals(p.SyncType) && AskForOTP.Equals(p.AskForOTP) && AuthType.Equals(p.AuthType)
-            && SyncFolderIds.Equals(p.SyncFolderIds) && ContentType.Equals(p.ContentType) && LastSync.Equals(p.LastSync);
+            && SyncFolderIds.Count == p.SyncFolderIds.Count && !SyncFolderIds.Except(p.SyncFolderIds).Any() && ContentType.Equals(p.ContentType) && LastSync.Equals(p.LastSync);
     }
 
     public override int GetHashCode()
@@ -110,8 +111,13 @@ public class ZendedexSyncProperties : ICloneable
 
     public object Clone()
     {
-        // Shallow copy, so the clone shares the same SyncFolderIds dictionary and changing one's
-        // folder selection changes the other's.
-        return MemberwiseClone();
+        // The folder selection is copied, so changing the clone's leaves this one's as it is.
+        var clone = (ZendedexSyncProperties)MemberwiseClone();
+        clone.SyncFolderIds = [];
+        foreach (int id in SyncFolderIds.Keys)
+        {
+            clone.SyncFolderIds.Add(id, SyncFolderIds[id]);
+        }
+        return clone;
     }
 }
