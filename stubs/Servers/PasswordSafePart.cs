@@ -1,6 +1,7 @@
 // Stand-in of the Password Safe server, as stubs/PsrApi calls it: POST <base>/psr/OPERATION with a
 // JSON body, the session in the header X-Psr-Session. It serves the data's "passwordSafe" section:
-// databases with users (password, optional second factor "otp"), tags and containers (id, type,
+// databases with users (password, optional second factor "otp", asked in the password's requirement
+// where "otpWithPassword" is true), tags and containers (id, type,
 // tags, items of type "text" or "password"). Logons are kept in its "sessions" object; a session
 // ends on logout or after "sessionTimeoutSeconds" (default 600) without a call.
 using System;
@@ -44,28 +45,30 @@ namespace Servers
                 }
                 token = Guid.NewGuid().ToString("N");
                 sessions[token] = new JObject() { ["database"] = logonDatabase["name"], ["user"] = user["name"], ["step"] = 0, ["loggedIn"] = false };
-                return Reply(context, new JObject() { ["session"] = token, ["fields"] = new JArray(Steps(user)[0].Key) });
+                return Reply(context, new JObject() { ["session"] = token, ["fields"] = new JArray(Steps(user)[0].Select(f => f.Key)) });
             }
             JObject database = session == null ? null : Database(section, (string)session["database"]);
             if (operation == "authenticate" && session != null && !(bool)session["loggedIn"])
             {
-                List<KeyValuePair<string, string>> steps = Steps(database["users"].First(u => (string)u["name"] == (string)session["user"]));
-                KeyValuePair<string, string> step = steps[(int)session["step"]];
-                string value = (string)request["values"]?[step.Key];
-                if (value == null)
+                List<List<KeyValuePair<string, string>>> steps = Steps(database["users"].First(u => (string)u["name"] == (string)session["user"]));
+                foreach (KeyValuePair<string, string> field in steps[(int)session["step"]])
                 {
-                    return Error(context, 400, step.Key + " is not filled in");
-                }
-                if (value != step.Value)
-                {
-                    sessions.Remove(token);
-                    return Error(context, 401, "Wrong " + step.Key);
+                    string value = (string)request["values"]?[field.Key];
+                    if (value == null)
+                    {
+                        return Error(context, 400, field.Key + " is not filled in");
+                    }
+                    if (value != field.Value)
+                    {
+                        sessions.Remove(token);
+                        return Error(context, 401, "Wrong " + field.Key);
+                    }
                 }
                 int next = (int)session["step"] + 1;
                 session["step"] = next;
                 session["loggedIn"] = next == steps.Count;
                 session["expires"] = expires;
-                return Reply(context, new JObject() { ["authenticated"] = next == steps.Count, ["fields"] = new JArray(steps.Skip(next).Take(1).Select(s => s.Key)) });
+                return Reply(context, new JObject() { ["authenticated"] = next == steps.Count, ["fields"] = new JArray(steps.Skip(next).Take(1).SelectMany(s => s.Select(f => f.Key))) });
             }
             if (session == null || !(bool)session["loggedIn"] || DateTime.UtcNow > (DateTime)session["expires"])
             {
@@ -104,13 +107,27 @@ namespace Servers
             return section["databases"].FirstOrDefault(d => (string)d["name"] == name) as JObject;
         }
 
-        /// <summary>The logon's requirements in turn: the password, then the second factor if the user has one.</summary>
-        private static List<KeyValuePair<string, string>> Steps(JToken user)
+        /// <summary>
+        /// The logon's requirements in turn, each with its fields: the password, then the second factor if the
+        /// user has one, or both in one requirement with "otpWithPassword".
+        /// </summary>
+        private static List<List<KeyValuePair<string, string>>> Steps(JToken user)
         {
-            List<KeyValuePair<string, string>> steps = new List<KeyValuePair<string, string>>() { new KeyValuePair<string, string>("Password", (string)user["password"]) };
+            List<List<KeyValuePair<string, string>>> steps = new List<List<KeyValuePair<string, string>>>()
+            {
+                new List<KeyValuePair<string, string>>() { new KeyValuePair<string, string>("Password", (string)user["password"]) },
+            };
             if (user["otp"] != null)
             {
-                steps.Add(new KeyValuePair<string, string>("OTP", (string)user["otp"]));
+                KeyValuePair<string, string> otp = new KeyValuePair<string, string>("OTP", (string)user["otp"]);
+                if ((bool?)user["otpWithPassword"] == true)
+                {
+                    steps[0].Add(otp);
+                }
+                else
+                {
+                    steps.Add(new List<KeyValuePair<string, string>>() { otp });
+                }
             }
             return steps;
         }

@@ -21,7 +21,8 @@ namespace Security.Tests
     public sealed class PasswordSafeTests : IDisposable
     {
         private const string Data = @"{ passwordSafe: { databases: [ { name: 'Vault',
-            users: [ { name: 'alice', password: 'alice-pw' }, { name: 'bob', password: 'bob-pw', otp: '424242' } ],
+            users: [ { name: 'alice', password: 'alice-pw' }, { name: 'bob', password: 'bob-pw', otp: '424242' },
+                     { name: 'dave', password: 'dave-pw', otp: '515151', otpWithPassword: true } ],
             tags: [ 'Servers', 'Linux', 'Windows' ],
             containers: [
               { id: '00000000-0000-0000-0000-000000000001', type: 'password', tags: [ 'Servers', 'Windows' ], items: [
@@ -175,6 +176,15 @@ namespace Security.Tests
             Assert.Equal("Multi-factor authentication", title);
             Assert.Equal("OTP", label);
             Assert.Equal("root", Child(folder, "db01").Credentials.Username);
+
+            // a requirement of password and OTP is sent once both are filled
+            PasswordSafeSync.LogoutPasswordSafe().Wait();
+            BaseItem oneStep = Folder("dave", "dave-pw");
+            using (new ModalDriver(answer("515151")))
+            {
+                Pumping(() => m_Shell.Sync(oneStep));
+            }
+            Assert.Equal("root", Child(oneStep, "db01").Credentials.Username);
         }
     }
 }

@@ -217,11 +217,8 @@ namespace PlugInPasswordSafe.Helper
 								}
 							}
 						}
-						// Authenticate runs after every single field rather than once per
-						// requirement, so a requirement with several fields is sent before all of
-						// them are filled.
-						await authenticationFlow.Authenticate(selectedRequirement);
 					}
+					await authenticationFlow.Authenticate(selectedRequirement);
 				}
 			}
 			catch (Exception ex)
